@@ -18,7 +18,6 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.Timers;
 using System.Diagnostics;
-using ImageProcessing;
 using System.Drawing.Drawing2D;
 using System.Drawing.Text;
 
@@ -442,7 +441,7 @@ namespace WindowsFormsApplication1
         /// margin on each axis. Measuring 120.7 x 23.4 gives 170 x 73, because the cast truncates
         /// before the margin is added.
         /// </summary>
-        private Bitmap TextToBitmap(String text, Font font, Rectangle rect, Color fontcolor, Color backColor)
+        public Bitmap TextToBitmap(String text, Font font, Rectangle rect, Color fontcolor, Color backColor)
         {
             Graphics g;
             Bitmap bmp;

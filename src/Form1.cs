@@ -204,6 +204,21 @@ namespace WindowsFormsApplication1
 
 		public bool listisok = false;
 
+		/// <summary>
+		/// The dots to engrave, filled by hebingdklist: entry n of each list is one dot's x, y and darkness.
+		/// </summary>
+		public List<int> listx = new List<int>();
+
+		public List<int> listy = new List<int>();
+
+		public List<byte> lists = new List<byte>();
+
+		public static int textquality;
+
+		public static int zoomquality;
+
+		public static int rotatetpquality;
+
 		private float kongtubfb;
 
 		/// <summary>
@@ -345,11 +360,11 @@ namespace WindowsFormsApplication1
 
 		private string wz2;
 
-		private string sdss = "http://vendor.example";
+		public string sdss = "http://vendor.example";
 
 		private string wz = "锫锩锨镭锫锨";
 
-		private int wzsz = 625;
+		public int wzsz = 625;
 
 		private IContainer components = null;
 
