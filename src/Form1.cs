@@ -639,6 +639,7 @@ namespace WindowsFormsApplication1
 			zhuform = this;
 			InitializeComponent();
 			serialPort1.DataReceived += sdatarecive;
+			serialevent.watch(serialPort1);
 			// Lets code on other threads, such as the serial DataReceived handler and the threads
 			// started in Form1_Load, touch controls without an exception.
 			Control.CheckForIllegalCrossThreadCalls = false;

@@ -607,6 +607,7 @@ namespace WindowsFormsApplication1
             nfi.NumberGroupSeparator = ".";
             InitializeComponent();
             serialPort1.DataReceived += new SerialDataReceivedEventHandler(sdatarecive);
+            serialevent.watch(serialPort1);
             // Turns off the cross-thread check for every control in the process, so sdatarecive
             // (raised by SerialPort on a worker thread) and the startcheckck thread can set
             // control properties directly without an InvalidOperationException.
