@@ -1,0 +1,173 @@
+/*
+ * Runs one Form1 for all tests, as Program does, on its own UI thread, with the engraver
+ * stand-in attached; tests reach the form's private handlers by name.
+ */
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace WindowsFormsApplication1.Tests
+{
+	public static class ui
+	{
+		private static Form1 started;
+
+		public static Form1 form
+		{
+			get
+			{
+				lock (once)
+				{
+					if (started == null)
+					{
+						start();
+					}
+				}
+				return started;
+			}
+		}
+
+		/// <summary>What Form1_Load left: the number of items, and whether the first is selected.</summary>
+		public static int loadedcount;
+
+		public static bool loadedselected;
+
+		private static Process engraver;
+
+		private static readonly object once = new object();
+
+		private static readonly List<string> log = new List<string>();
+
+		public static readonly string root = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(typeof(ui).Assembly.Location), "../../../.."));
+
+		private static void start()
+		{
+			// The update check looks at this machine, where nothing answers.
+			regedit.write("gxurl", "http://127.0.0.1:9/");
+			startengraver("");
+			ManualResetEvent loaded = new ManualResetEvent(false);
+			Thread thread = new Thread(() =>
+			{
+				Form1 form = new Form1();
+				form.Load += (s, e) => form.BeginInvoke(new Action(() =>
+				{
+					loadedcount = form.listtp.Count;
+					loadedselected = form.nowtp == form.listtp[0] && form.nowtp.pbox.Borders.AllWidth == 1;
+					started = form;
+					loaded.Set();
+				}));
+				Application.Run(form);
+			});
+			thread.SetApartmentState(ApartmentState.STA);
+			thread.IsBackground = true;
+			thread.Start();
+			Assert.True(loaded.WaitOne(60000), "Form1 did not load");
+			waitfor(() => get<bool>(started, "ckisok"), 20000);
+			AppDomain.CurrentDomain.ProcessExit += (s, e) => engraver.Kill();
+		}
+
+		/// <summary>Starts the stand-in anew with the given options; its log starts empty.</summary>
+		public static void startengraver(string options)
+		{
+			if (engraver != null)
+			{
+				engraver.Kill();
+				engraver.WaitForExit();
+			}
+			clearframes();
+			engraver = new Process();
+			engraver.StartInfo = new ProcessStartInfo("/usr/bin/python3", "\"" + Path.Combine(root, "stubs/engraver/engraver.py") + "\" " + options)
+			{
+				UseShellExecute = false,
+				RedirectStandardOutput = true
+			};
+			engraver.OutputDataReceived += (s, e) =>
+			{
+				if (e.Data != null)
+				{
+					lock (log)
+					{
+						log.Add(e.Data);
+					}
+				}
+			};
+			engraver.Start();
+			engraver.BeginOutputReadLine();
+			waitfor(() =>
+			{
+				lock (log)
+				{
+					return log.Count > 0;
+				}
+			});
+		}
+
+		/// <summary>The frames the stand-in got since it started or was last cleared.</summary>
+		public static List<string> frames()
+		{
+			lock (log)
+			{
+				return log.FindAll(l => !l.StartsWith("engraver"));
+			}
+		}
+
+		public static void clearframes()
+		{
+			lock (log)
+			{
+				log.Clear();
+			}
+		}
+
+		public static void run(Action action)
+		{
+			form.Invoke(action);
+		}
+
+		public static T run<T>(Func<T> func)
+		{
+			return (T)form.Invoke(func);
+		}
+
+		public static void waitfor(Func<bool> condition, int ms = 10000)
+		{
+			Stopwatch watch = Stopwatch.StartNew();
+			while (!condition())
+			{
+				Assert.True(watch.ElapsedMilliseconds < ms, "timed out");
+				Thread.Sleep(20);
+			}
+		}
+
+		/// <summary>Calls a private member of the program, by name, on the UI thread.</summary>
+		public static object call(object target, string name, params object[] args)
+		{
+			MethodInfo method = target.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
+			return run(() => method.Invoke(target, args));
+		}
+
+		public static T get<T>(object target, string name)
+		{
+			return (T)field(target, name).GetValue(target);
+		}
+
+		public static void set(object target, string name, object value)
+		{
+			field(target, name).SetValue(target, value);
+		}
+
+		private static FieldInfo field(object target, string name)
+		{
+			return target.GetType().GetField(name, BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
+		}
+
+		public static MouseEventArgs left = new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0);
+	}
+}
