@@ -1,4 +1,6 @@
 using System.Collections.Generic;
+using System.Threading;
+using System.Windows.Forms;
 using System.Drawing;
 using DSkin.Controls;
 using Xunit;
@@ -30,6 +32,26 @@ namespace WindowsFormsApplication1.Tests
 			});
 		}
 
+		public static Bitmap black(int width, int height)
+		{
+			Bitmap bitmap = new Bitmap(width, height);
+			using (Graphics g = Graphics.FromImage(bitmap))
+			{
+				g.Clear(Color.Black);
+			}
+			return bitmap;
+		}
+
+		private void scanmode(int index)
+		{
+			ui.run(() => ui.get<DSkinComboBox>(form, "dSkinComboBox2").SelectedIndex = index);
+		}
+
+		private List<string> sent(string letter)
+		{
+			return ui.frames().FindAll(f => f.StartsWith(letter + " "));
+		}
+
 		[Fact]
 		public void start_puts_the_startup_picture_on_the_canvas_selected()
 		{
@@ -54,14 +76,10 @@ namespace WindowsFormsApplication1.Tests
 		[Fact]
 		public void engraving_sends_every_dot_in_row_order_then_returns_home()
 		{
-			Bitmap bitmap = new Bitmap(4, 3);
-			using (Graphics g = Graphics.FromImage(bitmap))
-			{
-				g.Clear(Color.Black);
-			}
+			Bitmap bitmap = black(4, 3);
 			bitmap.SetPixel(1, 1, Color.White);
 			picture(bitmap);
-			ui.run(() => ui.get<DSkinComboBox>(form, "dSkinComboBox2").SelectedIndex = 0);
+			scanmode(0);
 			ui.clearframes();
 			ui.call(form, "play");
 			ui.waitfor(() => ui.frames().Exists(f => f.StartsWith("G ")));
@@ -71,6 +89,134 @@ namespace WindowsFormsApplication1.Tests
 			Assert.StartsWith("g 0 1 ", dots[4]);
 			Assert.StartsWith("g 2 1 ", dots[5]);
 			Assert.StartsWith("G ", ui.frames()[ui.frames().Count - 1]);
+		}
+
+		[Fact]
+		public void zigzag_mode_runs_every_other_row_backwards()
+		{
+			picture(black(3, 2));
+			scanmode(1);
+			ui.clearframes();
+			ui.call(form, "play");
+			ui.waitfor(() => sent("G").Count > 0);
+			List<string> dots = sent("g");
+			Assert.StartsWith("g 2 0 ", dots[2]);
+			Assert.StartsWith("g 2 1 ", dots[3]);
+			Assert.StartsWith("g 0 1 ", dots[5]);
+		}
+
+		[Fact]
+		public void reconnect_probes_the_port_again()
+		{
+			ui.clearframes();
+			ui.call(form, "reconnect");
+			ui.waitfor(() => ui.get<bool>(form, "ckisok") && sent("l").Count > 0);
+		}
+
+		[Fact]
+		public void a_jog_button_moves_while_pressed_and_stops_on_release()
+		{
+			DSkinButton button = ui.get<DSkinButton>(form, "leftzhong");
+			ui.clearframes();
+			ui.call(form, "movesd", button, ui.left);
+			ui.call(form, "movet", button, ui.left);
+			ui.waitfor(() => ui.frames().Count >= 3);
+			Assert.StartsWith("p ", ui.frames()[0]);
+			Assert.Contains("| 8 ", ui.frames()[0]);
+			Assert.StartsWith("s ", ui.frames()[1]);
+			Assert.StartsWith("t ", ui.frames()[2]);
+		}
+
+		[Fact]
+		public void arrow_and_numpad_keys_jog_until_released()
+		{
+			Keys up = Keys.Up;
+			ui.clearframes();
+			ui.call(form, "ProcessCmdKey", new Message(), up);
+			ui.call(form, "Form1_KeyUp", form, new KeyEventArgs(up));
+			ui.call(form, "ProcessCmdKey", new Message(), Keys.Add);
+			ui.call(form, "Form1_KeyUp", form, new KeyEventArgs(Keys.Add));
+			ui.waitfor(() => ui.frames().Count >= 5);
+			Assert.Equal(new[] { "p", "d", "t", "r", "t" }, ui.frames().ConvertAll(f => f.Substring(0, 1)));
+		}
+
+		[Fact]
+		public void laser_buttons_set_the_power_and_motor_release_sends_its_frame()
+		{
+			ui.clearframes();
+			ui.call(form, "lasersd", ui.get<DSkinButton>(form, "dSkinButton9"), ui.left);
+			ui.call(form, "motorshifang_MouseDown", form, ui.left);
+			ui.waitfor(() => ui.frames().Count >= 2);
+			Assert.StartsWith("j ", ui.frames()[0]);
+			Assert.Contains("| 180 ", ui.frames()[0]);
+			Assert.StartsWith("T ", ui.frames()[1]);
+		}
+
+		[Fact]
+		public void pause_holds_the_job_play_resumes_it_and_stop_ends_it()
+		{
+			picture(black(100, 60));
+			scanmode(0);
+			ui.clearframes();
+			ui.call(form, "play");
+			ui.waitfor(() => sent("g").Count > 100);
+			ui.call(form, "pause");
+			Thread.Sleep(300);
+			int held = sent("g").Count;
+			Thread.Sleep(300);
+			Assert.Equal(held, sent("g").Count);
+			ui.call(form, "play");
+			ui.waitfor(() => sent("g").Count > held + 100);
+			ui.call(form, "stop");
+			ui.waitfor(() => sent("G").Count > 0);
+			List<string> frames = ui.frames();
+			Assert.True(sent("g").Count < 6000);
+			Assert.StartsWith("T ", frames[frames.Count - 2]);
+		}
+
+		[Fact]
+		public void a_rotary_job_sends_rotary_points_and_returns_home()
+		{
+			picture(black(2, 2));
+			scanmode(0);
+			DSkinCheckBox rotary = ui.get<DSkinCheckBox>(form, "rotateCheckBox");
+			ui.run(() => rotary.Checked = true);
+			try
+			{
+				ui.clearframes();
+				ui.call(form, "play");
+				ui.waitfor(() => !ui.get<bool>(form, "isdking"));
+				Assert.Equal(4, sent("R").FindAll(f => f.EndsWith(" 103")).Count);
+				Assert.StartsWith("R ", ui.frames()[ui.frames().Count - 1]);
+			}
+			finally
+			{
+				ui.run(() => rotary.Checked = false);
+			}
+		}
+
+		[Fact]
+		public void the_frame_trace_goes_round_until_pressed_again()
+		{
+			picture(black(10, 10));
+			ui.clearframes();
+			ui.call(form, "boardbutton_MouseDown", form, ui.left);
+			ui.waitfor(() => sent("q").Count > 8);
+			ui.call(form, "boardbutton_MouseDown", form, ui.left);
+			ui.waitfor(() => sent("G").Count > 0);
+			Assert.False(ui.get<bool>(form, "isdking"));
+		}
+
+		[Fact]
+		public void a_point_without_reply_is_sent_again()
+		{
+			picture(black(5, 1));
+			scanmode(0);
+			ui.clearframes();
+			ui.withhold(3);
+			ui.call(form, "play");
+			ui.waitfor(() => sent("G").Count > 0);
+			Assert.Equal(new[] { "g 0 0", "g 1 0", "g 2 0", "g 2 0", "g 3 0", "g 4 0" }, sent("g").ConvertAll(f => f.Substring(0, 5)));
 		}
 	}
 }

@@ -51,7 +51,7 @@ namespace WindowsFormsApplication1.Tests
 		{
 			// The update check looks at this machine, where nothing answers.
 			regedit.write("gxurl", "http://127.0.0.1:9/");
-			startengraver("");
+			startengraver();
 			ManualResetEvent loaded = new ManualResetEvent(false);
 			Thread thread = new Thread(() =>
 			{
@@ -73,20 +73,14 @@ namespace WindowsFormsApplication1.Tests
 			AppDomain.CurrentDomain.ProcessExit += (s, e) => engraver.Kill();
 		}
 
-		/// <summary>Starts the stand-in anew with the given options; its log starts empty.</summary>
-		public static void startengraver(string options)
+		private static void startengraver()
 		{
-			if (engraver != null)
-			{
-				engraver.Kill();
-				engraver.WaitForExit();
-			}
-			clearframes();
 			engraver = new Process();
-			engraver.StartInfo = new ProcessStartInfo("/usr/bin/python3", "\"" + Path.Combine(root, "stubs/engraver/engraver.py") + "\" " + options)
+			engraver.StartInfo = new ProcessStartInfo("/usr/bin/python3", "\"" + Path.Combine(root, "stubs/engraver/engraver.py") + "\"")
 			{
 				UseShellExecute = false,
-				RedirectStandardOutput = true
+				RedirectStandardOutput = true,
+				RedirectStandardInput = true
 			};
 			engraver.OutputDataReceived += (s, e) =>
 			{
@@ -107,6 +101,14 @@ namespace WindowsFormsApplication1.Tests
 					return log.Count > 0;
 				}
 			});
+		}
+
+		/// <summary>The stand-in leaves the n-th point frame from now on unanswered.</summary>
+		public static void withhold(int n)
+		{
+			engraver.StandardInput.WriteLine("withhold " + n);
+			engraver.StandardInput.Flush();
+			Thread.Sleep(200);
 		}
 
 		/// <summary>The frames the stand-in got since it started or was last cleared.</summary>

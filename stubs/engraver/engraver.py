@@ -11,11 +11,12 @@ program's protocol: 11-byte frames '#', a command byte, eight parameter bytes, '
 It prints one line per frame it gets: the command letter, the 16-bit fields of bytes 2-3 and
 4-5, then the eight parameter bytes.
 
-  engraver.py [--port /dev/ttyUSB0] [--withhold N]
+  engraver.py [--port /dev/ttyUSB0]
 
---withhold N leaves the N-th point frame unanswered, as a device that missed it would.
+A line 'withhold N' on its standard input leaves the N-th point frame from then on unanswered, as a
+device that missed it would.
 """
-import argparse, os, signal, sys, tty
+import argparse, os, signal, sys, threading, tty
 
 POINTS = {ord('g'), ord('q'), ord('k'), ord('X')}
 
@@ -23,7 +24,6 @@ POINTS = {ord('g'), ord('q'), ord('k'), ord('X')}
 def main():
     ap = argparse.ArgumentParser()
     ap.add_argument('--port', default='/dev/ttyUSB0')
-    ap.add_argument('--withhold', type=int, default=0)
     args = ap.parse_args()
     signal.signal(signal.SIGTERM, lambda *a: sys.exit(0))
     master, slave = os.openpty()
@@ -34,6 +34,14 @@ def main():
     print('engraver stand-in on', args.port, '->', os.ttyname(slave), flush=True)
     buf = b''
     points = 0
+    withhold = [0]
+
+    def control():
+        for line in sys.stdin:
+            if line.startswith('withhold '):
+                withhold[0] = points + int(line.split()[1])
+
+    threading.Thread(target=control, daemon=True).start()
     try:
         while True:
             try:
@@ -52,7 +60,7 @@ def main():
                     os.write(master, bytes([frame[3] ^ 0x56]))
                 elif cmd in POINTS or (cmd == ord('R') and frame[9] in (ord('g'), ord('k'))):
                     points += 1
-                    if points != args.withhold:
+                    if points != withhold[0]:
                         os.write(master, bytes([153]))
     finally:
         os.remove(args.port)
