@@ -55,7 +55,7 @@ namespace WindowsFormsApplication1
             // Directory.GetFiles returns only the files directly in wjj, and a missing folder
             // throws DirectoryNotFoundException; files with any other ending are skipped by the
             // two checks below.
-            string[] files = Directory.GetFiles(wjj);//返回wjj文件夹中的文件数组
+            string[] files = Directory.GetFiles(wjj.Replace('\\', Path.DirectorySeparatorChar));//返回wjj文件夹中的文件数组
             foreach (var item in files)
             {
                 if (item.EndsWith(".p"))
