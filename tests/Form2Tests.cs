@@ -9,12 +9,9 @@ namespace WindowsFormsApplication1.Tests
 
 		private void ok(string text, decimal size)
 		{
-			ui.run(() =>
-			{
-				form.fontForm.textBox1.Text = text;
-				form.fontForm.sizenum.Value = size;
-				form.fontForm.okbutton.PerformClick();
-			});
+			form.fontForm.textBox1.Text = text;
+			form.fontForm.sizenum.Value = size;
+			form.fontForm.okbutton.PerformClick();
 		}
 
 		[Fact]
@@ -22,7 +19,7 @@ namespace WindowsFormsApplication1.Tests
 		{
 			Form1Tests.picture(Form1Tests.black(2, 2));
 			ui.call(form, "fontbutton_Click", form, null);
-			ok("AB\r\nCD", 20);
+			ui.run(() => ok("AB\r\nCD", 20));
 			tp text = ui.run(() => form.nowtp);
 			Assert.Equal(2, ui.run(() => form.listtp.Count));
 			Assert.True(text.istext);
@@ -32,13 +29,22 @@ namespace WindowsFormsApplication1.Tests
 
 			ui.call(form, "pbodc", text.pbox, ui.left);
 			Assert.Equal("AB\r\nCD", ui.run(() => form.fontForm.textBox1.Text));
-			ok("ABCDEF", 60);
+			ui.run(() => ok("ABCDEF", 60));
 			Assert.Same(text, ui.run(() => form.nowtp));
 			Assert.Equal(2, ui.run(() => form.listtp.Count));
 			Assert.Equal("ABCDEF", text.neirong);
 			Assert.Equal(60f, text.fontsize);
 			Size after = ui.run(() => text.pbox.Size);
 			Assert.True(after.Width > before.Width && after.Height > before.Height);
+		}
+
+		[Fact]
+		public void an_empty_text_is_refused_and_adds_nothing()
+		{
+			Form1Tests.picture(Form1Tests.black(2, 2));
+			ui.call(form, "fontbutton_Click", form, null);
+			Assert.Equal(new[] { "Error" }, ui.answer(() => ok("", 20)));
+			Assert.Equal(1, ui.run(() => form.listtp.Count));
 		}
 	}
 }

@@ -138,6 +138,40 @@ namespace WindowsFormsApplication1.Tests
 			return (T)form.Invoke(func);
 		}
 
+		/// <summary>
+		/// Runs the action on the UI thread and closes each message box it shows; gives their captions.
+		/// </summary>
+		public static List<string> answer(Action action)
+		{
+			List<string> texts = new List<string>();
+			run(() =>
+			{
+				System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer { Interval = 50 };
+				closer.Tick += (s, e) =>
+				{
+					foreach (Form open in Application.OpenForms)
+					{
+						if (open.GetType().Name.Contains("MessageBox"))
+						{
+							texts.Add(open.Text);
+							open.Close();
+							return;
+						}
+					}
+				};
+				closer.Start();
+				try
+				{
+					action();
+				}
+				finally
+				{
+					closer.Dispose();
+				}
+			});
+			return texts;
+		}
+
 		public static void waitfor(Func<bool> condition, int ms = 10000)
 		{
 			Stopwatch watch = Stopwatch.StartNew();

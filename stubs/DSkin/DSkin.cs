@@ -122,7 +122,7 @@ namespace DSkin.DirectUI
 	{
 		public DuiBaseControl()
 		{
-			SetStyle(ControlStyles.SupportsTransparentBackColor | ControlStyles.OptimizedDoubleBuffer | ControlStyles.AllPaintingInWmPaint | ControlStyles.UserPaint, true);
+			SetStyle(ControlStyles.SupportsTransparentBackColor | ControlStyles.AllPaintingInWmPaint | ControlStyles.UserPaint, true);
 			BackColor = Color.Transparent;
 			Borders = new Borders(this);
 		}
@@ -474,13 +474,23 @@ namespace DSkin.Controls
 	{
 		private float percentage;
 
-		public DSkinProgressIndicator() { SetStyle(ControlStyles.SupportsTransparentBackColor | ControlStyles.OptimizedDoubleBuffer | ControlStyles.UserPaint | ControlStyles.AllPaintingInWmPaint, true); }
+		public DSkinProgressIndicator() { SetStyle(ControlStyles.SupportsTransparentBackColor | ControlStyles.UserPaint | ControlStyles.AllPaintingInWmPaint, true); }
 
 		public bool AutoStart { get; set; }
 		public Color CircleColor { get; set; } = Color.SteelBlue;
 		public bool ShowPercentage { get; set; }
 		public TextDisplayModes TextDisplay { get; set; }
-		public float Percentage { get { return percentage; } set { percentage = value; Invalidate(); } }
+		/// <summary>Set from the serial thread too: the repaint is handed to the control's own thread.</summary>
+		public float Percentage
+		{
+			get { return percentage; }
+			set
+			{
+				percentage = value;
+				if (InvokeRequired) BeginInvoke(new Action(Invalidate));
+				else Invalidate();
+			}
+		}
 
 		protected override void OnPaint(PaintEventArgs e)
 		{
@@ -545,7 +555,7 @@ namespace DSkin.Controls
 
 		public DSkinComboBox()
 		{
-			SetStyle(ControlStyles.SupportsTransparentBackColor | ControlStyles.OptimizedDoubleBuffer | ControlStyles.UserPaint | ControlStyles.AllPaintingInWmPaint, true);
+			SetStyle(ControlStyles.SupportsTransparentBackColor | ControlStyles.UserPaint | ControlStyles.AllPaintingInWmPaint, true);
 			InnerListBox = new DSkinListBox();
 			InnerListBox.ControlAdded += (s, e) => e.Control.Click += ItemClick;
 			ToolStripDropDown = new DSkinToolStripDropDown();
