@@ -140,10 +140,12 @@ namespace WindowsFormsApplication1.Tests
 
 		/// <summary>
 		/// Runs the action on the UI thread and closes each message box it shows; gives their captions.
+		/// The boxes are disposed here: Mono leaves them to the finalizer, which then lays out their
+		/// owner from its own thread.
 		/// </summary>
 		public static List<string> answer(Action action)
 		{
-			List<string> texts = new List<string>();
+			List<Form> boxes = new List<Form>();
 			run(() =>
 			{
 				System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer { Interval = 50 };
@@ -151,9 +153,9 @@ namespace WindowsFormsApplication1.Tests
 				{
 					foreach (Form open in Application.OpenForms)
 					{
-						if (open.GetType().Name.Contains("MessageBox"))
+						if (open.GetType().Name.Contains("MessageBox") && !boxes.Contains(open))
 						{
-							texts.Add(open.Text);
+							boxes.Add(open);
 							open.Close();
 							return;
 						}
@@ -167,9 +169,10 @@ namespace WindowsFormsApplication1.Tests
 				finally
 				{
 					closer.Dispose();
+					boxes.ForEach(box => box.Dispose());
 				}
 			});
-			return texts;
+			return boxes.ConvertAll(box => box.Text);
 		}
 
 		public static void waitfor(Func<bool> condition, int ms = 10000)
