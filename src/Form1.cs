@@ -645,6 +645,8 @@ namespace WindowsFormsApplication1
 			Control.CheckForIllegalCrossThreadCalls = false;
 			// With KeyPreview set, the form gets key events before the focused control does.
 			base.KeyPreview = true;
+			// Lets dropped files reach Form1_DragEnter and Form1_DragDrop.
+			base.AllowDrop = true;
 		}
 
 		/// <summary>

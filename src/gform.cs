@@ -615,6 +615,8 @@ namespace WindowsFormsApplication1
             // The form gets key events before the focused child control, so arrow and other keys
             // reach the form's handlers even when a numeric box has focus.
             this.KeyPreview = true;
+            // Lets dropped files reach Form1_DragEnter and Form1_DragDrop.
+            this.AllowDrop = true;
         }
 
         /// <summary>

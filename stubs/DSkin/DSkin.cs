@@ -548,10 +548,16 @@ namespace DSkin.Controls
 		public ResizeGridLocation WhereIsResizeGrid { get; set; }
 	}
 
-	/// <summary>Shows the chosen item; a click drops down its items, and choosing one selects it.</summary>
+	/// <summary>
+	/// Shows the chosen item; a click drops down its items, and choosing one selects it. The
+	/// ToolStripDropDown only holds the look the designers give it.
+	/// </summary>
 	public class DSkinComboBox : Control
 	{
 		private int selectedIndex = -1;
+
+		/// <summary>The borderless window the items drop down in.</summary>
+		private Form popup;
 
 		public DSkinComboBox()
 		{
@@ -559,7 +565,6 @@ namespace DSkin.Controls
 			InnerListBox = new DSkinListBox();
 			InnerListBox.ControlAdded += (s, e) => e.Control.Click += ItemClick;
 			ToolStripDropDown = new DSkinToolStripDropDown();
-			ToolStripDropDown.Items.Add(new ToolStripControlHost(InnerListBox) { Margin = Padding.Empty, Padding = Padding.Empty, AutoSize = false });
 		}
 
 		public event EventHandler SelectedIndexChanged;
@@ -620,19 +625,30 @@ namespace DSkin.Controls
 
 		private void ItemClick(object sender, EventArgs e)
 		{
-			ToolStripDropDown.Close();
+			popup.Hide();
 			SelectedIndex = Items.IndexOf((DuiBaseControl)sender);
 		}
 
 		protected override void OnClick(EventArgs e)
 		{
 			base.OnClick(e);
+			if (popup == null)
+			{
+				popup = new Form { FormBorderStyle = FormBorderStyle.None, ShowInTaskbar = false, StartPosition = FormStartPosition.Manual, TopMost = true };
+				popup.Controls.Add(InnerListBox);
+				popup.Deactivate += (s, a) => popup.Hide();
+			}
 			int height = 0;
 			foreach (DuiBaseControl item in Items) height += item.Height;
-			InnerListBox.Size = new Size(Width, Math.Min(Math.Max(height, 20), 300));
-			ToolStripDropDown.Items[0].Size = InnerListBox.Size;
+			InnerListBox.Bounds = new Rectangle(0, 0, Width, Math.Min(Math.Max(height, 20), 300));
 			InnerListBox.LayoutContent();
-			ToolStripDropDown.Show(this, new Point(0, Height));
+			// Below the box, or above it where the screen ends first.
+			Point at = PointToScreen(new Point(0, Height));
+			if (at.Y + InnerListBox.Height > Screen.FromControl(this).WorkingArea.Bottom)
+				at = PointToScreen(new Point(0, -InnerListBox.Height));
+			popup.Bounds = new Rectangle(at, InnerListBox.Size);
+			popup.Show();
+			popup.Activate();
 		}
 
 		protected override void OnPaint(PaintEventArgs e)
