@@ -384,7 +384,10 @@ namespace WindowsFormsApplication1
                 }
                 // Flips the shown image in place and toggles flix, so the flip state stays
                 // recorded alongside the pixels.
-                nowtp.pbox.Image.RotateFlip(RotateFlipType.RotateNoneFlipX);
+                // Mono's libgdiplus leaves a flip without rotation undone, so the flip goes
+                // through a turn back and forth: 270 degrees, then 90 with the flip.
+                nowtp.pbox.Image.RotateFlip(RotateFlipType.Rotate270FlipNone);
+                nowtp.pbox.Image.RotateFlip(RotateFlipType.Rotate90FlipX);
                 nowtp.pbox.Refresh();
                 nowtp.flix = !nowtp.flix;
                 // Any layer change clears shortisok and listisok; every edit handler below follows
@@ -402,8 +405,9 @@ namespace WindowsFormsApplication1
                 {
                     nowtp.pbox.Borders.AllWidth = 1;
                 }
-                // Rotate180FlipX gives the same result as a vertical flip (RotateNoneFlipY).
-                nowtp.pbox.Image.RotateFlip(RotateFlipType.Rotate180FlipX);
+                // A vertical flip, through a turn back and forth as in flipsx_Click.
+                nowtp.pbox.Image.RotateFlip(RotateFlipType.Rotate270FlipNone);
+                nowtp.pbox.Image.RotateFlip(RotateFlipType.Rotate90FlipY);
                 nowtp.pbox.Refresh();
                 nowtp.fliy = !nowtp.fliy;
                 shortisok = false;
