@@ -211,5 +211,47 @@ namespace WindowsFormsApplication1.Tests
 			Assert.Equal(0.05f, ui.get<float>(form, "pointmm"));
 			ui.run(() => dpi.SelectedIndex = before);
 		}
+
+		/// <summary>A middle-button drag on the canvas, from one panel point to another.</summary>
+		private void erase(tp on, Point from, Point to)
+		{
+			DSkinPanel panel = control<DSkinPanel>("dSkinPanel1");
+			MouseEventArgs middle = new MouseEventArgs(MouseButtons.Middle, 1, 0, 0, 0);
+			ui.run(() =>
+			{
+				Cursor.Position = panel.PointToScreen(from);
+				form.pboxdowm(on.pbox, middle);
+				Cursor.Position = panel.PointToScreen(to);
+				form.pbomove(on.pbox, middle);
+				form.pboup(on.pbox, middle);
+			});
+		}
+
+		[Fact]
+		public void a_middle_drag_erases_what_it_covers_in_place_or_as_a_new_item()
+		{
+			tp first = Form1Tests.picture(Form1Tests.black(20, 20));
+			tp second = ui.run(() =>
+			{
+				tp item = new tp();
+				form.listtp.Add(item);
+				item.pbox.Image = Form1Tests.black(10, 10);
+				item.pbox.Location = new Point(100, 100);
+				return item;
+			});
+			ui.set(form, "isxpbaoliu", true);
+			erase(second, new Point(90, 90), new Point(120, 120));
+			Assert.Equal(new[] { first }, ui.run(() => form.listtp.ToArray()));
+			erase(first, new Point(10, -5), new Point(30, 30));
+			Assert.Same(first, ui.run(() => form.listtp[0]));
+			Assert.Equal(new Size(10, 20), ui.run(() => first.pbox.Size));
+
+			ui.set(form, "isxpbaoliu", false);
+			erase(first, new Point(-5, 10), new Point(30, 30));
+			tp left = ui.run(() => form.listtp[0]);
+			Assert.NotSame(first, left);
+			Assert.Equal(new Size(10, 10), ui.run(() => left.pbox.Size));
+			ui.set(form, "isxpbaoliu", true);
+		}
 	}
 }

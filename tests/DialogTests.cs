@@ -60,5 +60,15 @@ namespace WindowsFormsApplication1.Tests
 			ui.run(() => dialog.dSkinComboBox1.SelectedIndex = 5);
 			Assert.Equal(6, form.speedr);
 		}
+
+		[Fact]
+		public void the_tray_icon_restores_the_window_and_shows_the_memory_in_use()
+		{
+			ui.run(() => form.WindowState = System.Windows.Forms.FormWindowState.Minimized);
+			ui.call(form, "notifyIcon1_MouseDoubleClick", form, ui.left);
+			Assert.Equal(System.Windows.Forms.FormWindowState.Normal, ui.run(() => form.WindowState));
+			ui.call(form, "notifyIcon1_MouseDown", form, new System.Windows.Forms.MouseEventArgs(System.Windows.Forms.MouseButtons.Right, 1, 0, 0, 0));
+			Assert.EndsWith("MB", ui.run(() => ui.get<System.Windows.Forms.ToolStripMenuItem>(form, "neicunmenu").Text));
+		}
 	}
 }
