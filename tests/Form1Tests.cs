@@ -218,5 +218,25 @@ namespace WindowsFormsApplication1.Tests
 			ui.waitfor(() => sent("G").Count > 0);
 			Assert.Equal(new[] { "g 0 0", "g 1 0", "g 2 0", "g 2 0", "g 3 0", "g 4 0" }, sent("g").ConvertAll(f => f.Substring(0, 5)));
 		}
+
+		[Fact]
+		public void speed_power_and_wt_changed_during_a_job_reach_the_engraver()
+		{
+			picture(black(100, 60));
+			scanmode(0);
+			ui.clearframes();
+			ui.call(form, "play");
+			ui.waitfor(() => sent("g").Count > 50);
+			ui.run(() =>
+			{
+				ui.get<DSkinComboBox>(form, "dSkinComboBox1").SelectedIndex = 6;
+				ui.get<DSkinNumericUpDown>(form, "wtupvalue").Value = 30;
+				ui.get<DSkinNumericUpDown>(form, "strongupvalue").Value = 40;
+			});
+			ui.waitfor(() => sent("h").Exists(f => f.Contains("| 30 6 6 5 5 ")) && sent("g").FindLast(f => true).EndsWith(" 153"));
+			Assert.Contains(sent("Y"), f => f.Contains("| 12 0 "));
+			ui.call(form, "stop");
+			ui.waitfor(() => sent("G").Count > 0);
+		}
 	}
 }
