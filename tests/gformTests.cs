@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
+using System.Threading;
 using System.Windows.Forms;
 using DSkin.Controls;
 using Xunit;
@@ -129,6 +131,124 @@ namespace WindowsFormsApplication1.Tests
 				{
 					ui.run(() => repeat.Value = 1);
 				}
+			});
+		}
+
+		[Fact]
+		public void the_mirrors_and_a_typed_width_reshape_the_path()
+		{
+			ingform(g =>
+			{
+				drop(g, square);
+				List<Point> before = g.liy.ConvertAll(l => new Point(l.x, l.y));
+				ui.call(g, "flipsx_MouseDown", g, ui.left);
+				ui.call(g, "flipzy_MouseDown", g, ui.left);
+				// Both mirrors: each point (x, y) goes to (width - x, height - y).
+				Point far = new Point(before[0].X + g.liy[0].x, before[0].Y + g.liy[0].y);
+				for (int i = 0; i < before.Count; i++)
+				{
+					Assert.Equal(far, new Point(before[i].X + g.liy[i].x, before[i].Y + g.liy[i].y));
+				}
+				ui.run(() => ui.get<DSkinNumericUpDown>(g, "withnumeri").Value = 40);
+				ui.call(g, "witchok_MouseDown", g, ui.left);
+				Assert.Equal(20m, size(g, "heightnum"));
+				ui.call(g, "zoom1_MouseDown", g, ui.left);
+				Assert.Equal(20m, size(g, "withnumeri"));
+			});
+		}
+
+		[Fact]
+		public void the_origin_buttons_move_the_guides()
+		{
+			ingform(g =>
+			{
+				drop(g, square);
+				ui.call(g, "findpobutton", ui.get<DSkin.DirectUI.DuiButton>(g, "duiButton9"), null);
+				int right = ui.run(() => ui.get<DSkinPictureBox>(g, "xline").Location.X);
+				ui.call(g, "findpobutton", ui.get<DSkin.DirectUI.DuiButton>(g, "duiButton1"), null);
+				Assert.Equal(0, ui.run(() => ui.get<DSkinPictureBox>(g, "xline").Location.X));
+				Assert.Equal(2 * ui.run(() => ui.get<DSkinPictureBox>(g, "yline").Location.Y) + right, right);
+			});
+		}
+
+		[Fact]
+		public void the_frame_trace_jog_laser_and_motor_release_reach_the_engraver()
+		{
+			ingform(g =>
+			{
+				drop(g, square);
+				ui.clearframes();
+				ui.call(g, "boardbutton_MouseDown", g, ui.left);
+				ui.waitfor(() => ui.frames().FindAll(f => f.StartsWith("q ")).Count > 8);
+				ui.call(g, "boardbutton_MouseDown", g, ui.left);
+				ui.waitfor(() => ui.frames().Exists(f => f.StartsWith("G ")));
+				ui.clearframes();
+				DSkinButton jog = ui.get<DSkinButton>(g, "leftzhong");
+				ui.call(g, "movesd", jog, ui.left);
+				ui.call(g, "movet", jog, ui.left);
+				ui.call(g, "lasersd", ui.get<DSkinButton>(g, "dSkinButton9"), ui.left);
+				ui.call(g, "motorshifang_MouseDown", g, ui.left);
+				ui.waitfor(() => ui.frames().Count >= 5);
+				Assert.Equal(new[] { "p", "s", "t", "j", "T" }, ui.frames().ConvertAll(f => f.Substring(0, 1)));
+			});
+		}
+
+		[Fact]
+		public void pause_holds_a_path_job_play_resumes_it_and_stop_ends_it()
+		{
+			ingform(g =>
+			{
+				drop(g, square);
+				ui.clearframes();
+				ui.call(g, "play");
+				ui.call(g, "pause");
+				Thread.Sleep(300);
+				int held = points().Count;
+				Thread.Sleep(300);
+				Assert.Equal(held, points().Count);
+				Assert.True(held < g.liy.Count);
+				ui.call(g, "play");
+				ui.call(g, "stop");
+				ui.waitfor(() => ui.frames().Exists(f => f.StartsWith("G ")));
+				Assert.False(ui.get<bool>(g, "isdking"));
+			});
+		}
+
+		[Fact]
+		public void a_rotary_path_job_sends_rotary_points()
+		{
+			ingform(g =>
+			{
+				drop(g, square);
+				ui.run(() => g.rotateCheckBox.Checked = true);
+				try
+				{
+					ui.clearframes();
+					ui.call(g, "play");
+					ui.waitfor(() => !ui.get<bool>(g, "isdking"));
+					// Rapid moves go as R frames marked 107, cuts as X frames.
+					Assert.Equal(g.liy.Count, ui.frames().FindAll(f => (f.StartsWith("R ") && f.EndsWith(" 107")) || f.StartsWith("X ")).Count);
+				}
+				finally
+				{
+					ui.run(() => g.rotateCheckBox.Checked = false);
+				}
+			});
+		}
+
+		[Fact]
+		public void the_settings_and_rotary_dialogs_open_from_this_window()
+		{
+			ingform(g =>
+			{
+				ui.call(g, "settingbutton_MouseDown", g, ui.left);
+				ui.call(g, "rset_Click", g, null);
+				Assert.True(ui.run(() => form.setting.Visible && form.rotateform.Visible));
+				ui.run(() =>
+				{
+					form.setting.Hide();
+					form.rotateform.Hide();
+				});
 			});
 		}
 	}
