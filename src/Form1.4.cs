@@ -845,8 +845,9 @@ namespace WindowsFormsApplication1
                 }
                 lsint++;
                 // After the closing corner, lsint wraps to 1, so each later byte 153 traces the
-                // box again from the second corner.
-                if (lsint > 4)
+                // box again from the second corner. A press that set 5 while this frame went out
+                // leaves 6 here, which the next reply ends.
+                if (lsint == 5)
                 {
                     lsint = 1;
                     return;
@@ -929,7 +930,7 @@ namespace WindowsFormsApplication1
                     serialPort1.Write(buf, 0, 11);
                 }
                 lsint++;
-                if (lsint > 4)
+                if (lsint == 5)
                 {
                     lsint = 1;
                     return;

@@ -662,11 +662,11 @@ namespace WindowsFormsApplication1
 				{
 					serialPort1.Write(buf, 0, 11);
 				}
-				// Wrapping from 4 back to 1 keeps the trace circling until stop. lsint never
-				// reaches 5 here, so the reset branch below runs only if lsint already held 5 or
-				// more on entry.
+				// Wrapping from 4 back to 1 keeps the trace circling until stop. A press that set
+				// 5 while this frame went out leaves 6 here, so the reset branch below runs on
+				// the next reply.
 				lsint++;
-				if (lsint > 4)
+				if (lsint == 5)
 				{
 					lsint = 1;
 				}
@@ -736,7 +736,7 @@ namespace WindowsFormsApplication1
 					serialPort1.Write(buf, 0, 11);
 				}
 				lsint++;
-				if (lsint > 4)
+				if (lsint == 5)
 				{
 					lsint = 1;
 				}

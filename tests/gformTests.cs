@@ -80,6 +80,20 @@ namespace WindowsFormsApplication1.Tests
 		}
 
 		[Fact]
+		public void the_canvas_menu_pastes_a_copied_file()
+		{
+			ingform(g =>
+			{
+				string path = Path.Combine(Path.GetTempPath(), "copied.nc");
+				File.WriteAllText(path, "G0 X0 Y0\nG1 X7 Y3\n");
+				ui.run(() => Clipboard.SetData(DataFormats.FileDrop, new[] { path }));
+				ui.call(g, "pasteToolStripMenuItem_Click", g, null);
+				Assert.Equal(7m, size(g, "withnumeri"));
+				Assert.Equal(3m, size(g, "heightnum"));
+			});
+		}
+
+		[Fact]
 		public void rotating_and_zooming_change_the_path_size()
 		{
 			ingform(g =>
