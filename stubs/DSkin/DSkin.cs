@@ -520,8 +520,6 @@ namespace DSkin.Controls
 		public bool Ulmul { get; set; }
 		public double Value { get; set; }
 
-		public override Color BackColor { get { return base.BackColor; } set { base.BackColor = value; } }
-
 		public void LayoutContent()
 		{
 			int x = 0, y = 0, rowHeight = 0, width = ClientSize.Width - ScrollBarWidth;
