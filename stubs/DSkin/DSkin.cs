@@ -363,6 +363,13 @@ namespace DSkin.Controls
 		public Borders Borders { get; private set; }
 		public bool BitmapCache { get; set; }
 		public Image RightBottom { get; set; }
+
+		/// <summary>Shows the fraction a value has (9.8 mm, a 0.9 degree step), none on whole numbers.</summary>
+		protected override void UpdateEditText()
+		{
+			if (DecimalPlaces == 0 && !Hexadecimal) Text = Value.ToString("0.##");
+			else base.UpdateEditText();
+		}
 	}
 
 	public class DSkinPictureBox : PictureBox
