@@ -44,9 +44,23 @@ namespace WindowsFormsApplication1
 				int[] order = shortorder(xs, ys);
 				if (order != null)
 				{
-					BeginInvoke(new Action(() => finish(order)));
+					post(() => finish(order));
 				}
 			}) { IsBackground = true }.Start();
+		}
+
+		/// <summary>
+		/// Hands the action to the dialog's thread, unless the dialog has been closed meanwhile.
+		/// </summary>
+		private void post(Action action)
+		{
+			try
+			{
+				BeginInvoke(action);
+			}
+			catch (InvalidOperationException)
+			{
+			}
 		}
 
 		/// <summary>
@@ -181,7 +195,7 @@ namespace WindowsFormsApplication1
 						return null;
 					}
 					float percentage = 100f * k / n;
-					BeginInvoke(new Action(() => dSkinProgressIndicator1.Percentage = percentage));
+					post(() => dSkinProgressIndicator1.Percentage = percentage);
 				}
 			}
 			return canceled ? null : order;
