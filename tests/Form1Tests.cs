@@ -42,9 +42,13 @@ namespace WindowsFormsApplication1.Tests
 			return bitmap;
 		}
 
-		private void scanmode(int index)
+		/// <summary>Puts the picture alone on the canvas and starts engraving it in the scan mode.</summary>
+		private void engrave(Bitmap bitmap, int scanmode)
 		{
-			ui.run(() => ui.get<DSkinComboBox>(form, "dSkinComboBox2").SelectedIndex = index);
+			picture(bitmap);
+			ui.run(() => ui.get<DSkinComboBox>(form, "dSkinComboBox2").SelectedIndex = scanmode);
+			ui.clearframes();
+			ui.call(form, "play");
 		}
 
 		private List<string> sent(string letter)
@@ -78,10 +82,7 @@ namespace WindowsFormsApplication1.Tests
 		{
 			Bitmap bitmap = black(4, 3);
 			bitmap.SetPixel(1, 1, Color.White);
-			picture(bitmap);
-			scanmode(0);
-			ui.clearframes();
-			ui.call(form, "play");
+			engrave(bitmap, 0);
 			ui.waitfor(() => ui.frames().Exists(f => f.StartsWith("G ")));
 			List<string> dots = ui.frames().FindAll(f => f.StartsWith("g "));
 			Assert.Equal(11, dots.Count);
@@ -94,10 +95,7 @@ namespace WindowsFormsApplication1.Tests
 		[Fact]
 		public void zigzag_mode_runs_every_other_row_backwards()
 		{
-			picture(black(3, 2));
-			scanmode(1);
-			ui.clearframes();
-			ui.call(form, "play");
+			engrave(black(3, 2), 1);
 			ui.waitfor(() => sent("G").Count > 0);
 			List<string> dots = sent("g");
 			Assert.StartsWith("g 2 0 ", dots[2]);
@@ -155,10 +153,7 @@ namespace WindowsFormsApplication1.Tests
 		[Fact]
 		public void pause_holds_the_job_play_resumes_it_and_stop_ends_it()
 		{
-			picture(black(100, 60));
-			scanmode(0);
-			ui.clearframes();
-			ui.call(form, "play");
+			engrave(black(100, 60), 0);
 			ui.waitfor(() => sent("g").Count > 100);
 			ui.call(form, "pause");
 			Thread.Sleep(300);
@@ -177,14 +172,11 @@ namespace WindowsFormsApplication1.Tests
 		[Fact]
 		public void a_rotary_job_sends_rotary_points_and_returns_home()
 		{
-			picture(black(2, 2));
-			scanmode(0);
 			DSkinCheckBox rotary = ui.get<DSkinCheckBox>(form, "rotateCheckBox");
 			ui.run(() => rotary.Checked = true);
 			try
 			{
-				ui.clearframes();
-				ui.call(form, "play");
+				engrave(black(2, 2), 0);
 				ui.waitfor(() => !ui.get<bool>(form, "isdking"));
 				Assert.Equal(4, sent("R").FindAll(f => f.EndsWith(" 103")).Count);
 				Assert.StartsWith("R ", ui.frames()[ui.frames().Count - 1]);
@@ -210,11 +202,8 @@ namespace WindowsFormsApplication1.Tests
 		[Fact]
 		public void a_point_without_reply_is_sent_again()
 		{
-			picture(black(5, 1));
-			scanmode(0);
-			ui.clearframes();
 			ui.withhold(3);
-			ui.call(form, "play");
+			engrave(black(5, 1), 0);
 			ui.waitfor(() => sent("G").Count > 0);
 			Assert.Equal(new[] { "g 0 0", "g 1 0", "g 2 0", "g 2 0", "g 3 0", "g 4 0" }, sent("g").ConvertAll(f => f.Substring(0, 5)));
 		}
@@ -222,10 +211,7 @@ namespace WindowsFormsApplication1.Tests
 		[Fact]
 		public void speed_power_and_wt_changed_during_a_job_reach_the_engraver()
 		{
-			picture(black(100, 60));
-			scanmode(0);
-			ui.clearframes();
-			ui.call(form, "play");
+			engrave(black(100, 60), 0);
 			ui.waitfor(() => sent("g").Count > 50);
 			ui.run(() =>
 			{
