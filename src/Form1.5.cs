@@ -504,10 +504,16 @@ namespace WindowsFormsApplication1
             if (nowtp != null && nowtp.pbox.Borders.AllWidth == 1)
             {
                 // The item is closed before it leaves listtp, and nowtp is cleared so that no
-                // handler reaches the removed item.
+                // handler reaches the removed item; the count and dot list are then renewed as
+                // the Delete key does.
                 nowtp.close();
                 listtp.Remove(nowtp);
                 nowtp = null;
+                piccount.Text = listtp.Count.ToString();
+                shortisok = false;
+                listisok = false;
+                if (autocheck.Checked)
+                { findpo(); }
             }
         }
 

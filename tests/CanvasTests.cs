@@ -97,9 +97,11 @@ namespace WindowsFormsApplication1.Tests
 					tp item = new tp();
 					form.listtp.Add(item);
 					item.pbox.Image = Form1Tests.black(3, 3);
+					item.pbox.Location = new Point(20 * i, 0);
 					form.openupnowtp();
 				}
 			});
+			ui.run(() => control<DSkinComboBox>("dSkinComboBox2").SelectedIndex = 0);
 			DuiCheckBox all = control<DuiCheckBox>("alldeletcheck");
 			ui.run(() => all.Checked = false);
 			ui.call(form, "deletbutton_MouseDown", form, ui.left);
@@ -108,8 +110,15 @@ namespace WindowsFormsApplication1.Tests
 			ui.call(form, "ProcessCmdKey", new Message(), Keys.Delete);
 			Assert.Equal(3, count());
 			ui.run(form.openupnowtp);
+			ui.clearframes();
+			ui.call(form, "play");
+			ui.waitfor(() => ui.frames().Exists(f => f.StartsWith("G ")));
 			ui.call(form, "deleteToolStripMenuItem_Click", form, null);
 			Assert.Equal(2, count());
+			ui.clearframes();
+			ui.call(form, "play");
+			ui.waitfor(() => ui.frames().Exists(f => f.StartsWith("G ")));
+			Assert.DoesNotContain(ui.frames(), f => f.StartsWith("g ") && int.Parse(f.Split(' ')[1]) >= 20);
 			ui.run(() => all.Checked = true);
 			ui.call(form, "deletbutton_MouseDown", form, ui.left);
 			Assert.Equal(0, count());
