@@ -674,7 +674,7 @@ namespace WindowsFormsApplication1
                         int num17 = (k * data2.Stride) + (4 * m);
                         // Only the gray and alpha bytes are written. A canvas pixel counts as
                         // occupied only when its alpha is exactly 255; any other alpha lets the
-                        // picture's pixel overwrite it.
+                        // picture's pixel overwrite it, unless that pixel is fully transparent.
                         if (buffer[index + 3] == 0xff)
                         {
                             if ((buffer2[num17 + 3] != 0) && (buffer[index] > buffer2[num17]))
@@ -683,7 +683,7 @@ namespace WindowsFormsApplication1
                                 buffer[index + 3] = buffer2[num17 + 3];
                             }
                         }
-                        else
+                        else if (buffer2[num17 + 3] != 0)
                         {
                             buffer[index] = buffer2[num17];
                             buffer[index + 3] = buffer2[num17 + 3];
@@ -875,6 +875,7 @@ namespace WindowsFormsApplication1
             // out of the crop box.
             this.bit.MakeTransparent(Color.White);
             item.pbox.Image = this.caijian(this.bit);
+            this.bit.Dispose();
             // bmap is a separate copy, so later disposing or replacing the displayed image leaves
             // it intact.
             item.bmap = new Bitmap(item.pbox.Image);
@@ -921,6 +922,8 @@ namespace WindowsFormsApplication1
                 this.theRectangle.Y = this.startPoint.Y;
                 this.theRectangle.Height = 0;
                 this.theRectangle.Width = 0;
+                this.rtheight = 0;
+                this.rtwidth = 0;
             }
         }
 
@@ -1051,16 +1054,26 @@ namespace WindowsFormsApplication1
                                     this.jiesy = this.kaisy + this.heRectangle.Height;
                                     this.kaisx = this.heRectangle.Location.X - rectangle.Location.X;
                                     this.jiesx = this.kaisx + this.heRectangle.Width;
-                                    // With isxpbaoliu set, the picture is edited in place. Its
-                                    // image is replaced by xiangpi's result, the box is moved by
-                                    // the minx and miny values held after the call, the old image
-                                    // is disposed, and the picture becomes current.
-                                    if (this.isxpbaoliu)
+                                    // With isxpbaoliu set, a picture that has an image is edited
+                                    // in place. Its image is replaced by xiangpi's result, the box
+                                    // is moved by the minx and miny values held after the call, the
+                                    // old image is disposed, bmap becomes a copy of the result with
+                                    // the edits cleared, as a new picture's is, and the picture
+                                    // becomes current.
+                                    if (this.isxpbaoliu && this.listtp[j].pbox.Image != null)
                                     {
                                         this.bit = (Bitmap) this.listtp[j].pbox.Image;
                                         this.listtp[j].pbox.Image = this.xiangpi(this.bit);
                                         this.listtp[j].pbox.Location = new Point(rectangle.X + this.minx, rectangle.Y + this.miny);
                                         this.bit.Dispose();
+                                        this.listtp[j].bmap.Dispose();
+                                        this.listtp[j].bmap = new Bitmap(this.listtp[j].pbox.Image);
+                                        this.listtp[j].rotate = 0;
+                                        this.listtp[j].zoom = 1f;
+                                        this.listtp[j].blackvalue = 0;
+                                        this.listtp[j].whitevalue = 0;
+                                        this.listtp[j].liangdu = 0;
+                                        this.listtp[j].duibidu = 0;
                                         this.nowtp = this.listtp[j];
                                     }
                                     else

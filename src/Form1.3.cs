@@ -803,11 +803,12 @@ namespace WindowsFormsApplication1
 
             String[] lj = (String[])e.Data.GetData(DataFormats.FileDrop, false);
             // Image files are appended without clearing the existing layers. Only the last dropped
-            // file is brought to front, placed and opened, so earlier files in the same drop are
-            // added but not selected.
+            // image file is brought to front, placed and opened, so earlier files in the same drop
+            // are added but not selected.
             if (lj.Length > 0)
             {
                 string lsstr;
+                int lastimage = Array.FindLastIndex(lj, f => Array.IndexOf(new[] { ".bmp", ".jpg", ".png", ".tif", ".gif" }, Path.GetExtension(f).ToLower()) >= 0);
                 for (int i = 0; i < lj.Length; i++)
                 {
                     lsstr = Path.GetExtension(lj[i]);
@@ -837,7 +838,7 @@ namespace WindowsFormsApplication1
                             bit.MakeTransparent(Color.White);
                             bart.pbox.Image = caijian(bit);
                             bart.bmap = new Bitmap(bart.pbox.Image);
-                            if (lj.Length - i == 1)
+                            if (i == lastimage)
                             {
                                 bart.pbox.BringToFront();
                                 if (autocheck.Checked)

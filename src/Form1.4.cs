@@ -267,13 +267,16 @@ namespace WindowsFormsApplication1
         /// from 5 to 100, kept in ckjc so startcheckck can check the reply. Byte 4 is random from 1
         /// to 199, and byte 5 is the day of the month from dtime. The frame is written only if
         /// openck managed to open the port. The empty loop spins until the driver's output buffer
-        /// is empty, so the caller's 30 ms wait for the reply starts after the frame has left.
+        /// is empty, so the caller's 30 ms wait for the reply starts after the frame has left. ckb
+        /// goes back to its starting value, which answers no challenge, so only a reply to this
+        /// frame can match.
         /// </summary>
         public void ckcheckfs()
         {
             buf[1] = 108;
             buf[2] = 106;
             ckjc = (byte)ran.Next(5, 101);
+            ckb = 222;
             buf[3] = ckjc;
             buf[4] = (byte)ran.Next(1, 200);
             buf[5] = (byte)dtime.Day;
@@ -1136,9 +1139,11 @@ namespace WindowsFormsApplication1
 
         /// <summary>
         /// Derives the rotary step values. num starts at 360 / stepangler and is doubled together
-        /// with xifen until zc / num drops below 0.005. For example, stepangler 1.8 and zc 60 give
-        /// 0.3, 0.15 and so on down to 0.0046875, leaving xifen 64 and stepmmr 0.0046875. Then
-        /// pointmm 0.1 gives pointduanr = round(21.33) = 21, and xifen128 = 2.
+        /// with xifen until zc / num drops below 0.005, or until xifen reaches 128, as one more
+        /// doubling would overflow the byte and leave 128 / xifen dividing by 0. For example,
+        /// stepangler 1.8 and zc 60 give 0.3, 0.15 and so on down to 0.0046875, leaving xifen 64
+        /// and stepmmr 0.0046875. Then pointmm 0.1 gives pointduanr = round(21.33) = 21, and
+        /// xifen128 = 2.
         /// </summary>
         public void upr()
         {
@@ -1148,7 +1153,7 @@ namespace WindowsFormsApplication1
             for (int num2 = 1; num2 < 9; num2++)
             {
                 stepmmr = zc / num;
-                if (stepmmr < 0.005f)
+                if (stepmmr < 0.005f || xifen == 128)
                 {
                     break;
                 }

@@ -454,7 +454,7 @@ namespace WindowsFormsApplication1
             if (rect == Rectangle.Empty)
             {
                 // A throwaway 1x1 bitmap supplies a Graphics object only so the text can be
-                // measured; it is disposed once the real size is known.
+                // measured; both are disposed once the real size is known.
                 bmp = new Bitmap(1, 1);
                 g = Graphics.FromImage(bmp);
 
@@ -465,6 +465,7 @@ namespace WindowsFormsApplication1
                 rect = new Rectangle(0, 0, width, height);
                 #endregion
 
+                g.Dispose();
                 bmp.Dispose();
                 bmp = new Bitmap(width, height);
             }

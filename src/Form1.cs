@@ -1133,6 +1133,8 @@ namespace WindowsFormsApplication1
 				theRectangle.Y = startPoint.Y;
 				theRectangle.Height = 0;
 				theRectangle.Width = 0;
+				rtheight = 0;
+				rtwidth = 0;
 			}
 		}
 

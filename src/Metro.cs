@@ -276,6 +276,10 @@ namespace WindowsFormsApplication1
 
                 kuang.Location = new Point(mp.X, mp.Y);//kuang为选中的图片框
 
+                if (kuang.Image != null)
+                {
+                    kuang.Image.Dispose();
+                }
                 kuang.Image = Image.FromFile(this.name);//加载鼠标悬停的图片
 
                 kuang.Visible = true;//打开选中图片框的可见性

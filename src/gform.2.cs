@@ -430,7 +430,7 @@ namespace WindowsFormsApplication1
                                 n = Math.Abs(radius - XS) + Math.Abs(YS) + 2 * radius + Math.Abs(xe) + Math.Abs(radius + ye);
                                 break;
                             case 6:
-                                n = Math.Abs(radius - XS) + Math.Abs(YS) + 4 * radius + Math.Abs(ye + xe) + Math.Abs(ye);
+                                n = Math.Abs(radius - XS) + Math.Abs(YS) + 4 * radius + Math.Abs(radius + xe) + Math.Abs(ye);
                                 break;
                         }
                         break;
@@ -1051,6 +1051,10 @@ namespace WindowsFormsApplication1
                 MessageBox.Show(this, "Failed open gcode file", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 return;
             }
+            // A dropped file starts unturned and unmirrored, as one opened by the dialog does.
+            rotate90 = 0;
+            isflipy = false;
+            isflipx = false;
             zoom = 1f;
             if (gcode(zoom))
             {
@@ -1224,13 +1228,16 @@ namespace WindowsFormsApplication1
         /// Builds the handshake challenge in buf. Bytes 1 and 2 are fixed at 108 and 106, byte 3 is
         /// the random challenge ckjc from 5 to 100 (Random.Next excludes its upper bound), byte 4
         /// is a random value from 1 to 199, and byte 5 is the day of the month from dtime. ckjc and
-        /// buf change even when the port is closed, but only an open port gets the frame.
+        /// buf change even when the port is closed, but only an open port gets the frame. ckb goes
+        /// back to its starting value, which answers no challenge, so only a reply to this frame
+        /// can match.
         /// </summary>
         public void ckcheckfs()
         {
             buf[1] = 108;
             buf[2] = 106;
             ckjc = (byte)ran.Next(5, 101);
+            ckb = 0xde;
             buf[3] = ckjc;
             buf[4] = (byte)ran.Next(1, 200);
             buf[5] = (byte)dtime.Day;

@@ -307,8 +307,8 @@ namespace WindowsFormsApplication1
 		}
 
 		/// <summary>
-		/// Does the same computation as jisuanr but over lic. Its results are not raised to 20, so
-		/// an axis with no travel sends 0.
+		/// Does the same computation as jisuanr but over lic, raising results below 20 to 20 as
+		/// jisuanr does.
 		/// </summary>
 		private void jisuanrc()
 		{
@@ -405,6 +405,14 @@ namespace WindowsFormsApplication1
 					}
 					xrsp2 = (int)((double)xrsp2 / Form1.zhuform.stepmmr00625);
 				}
+			}
+			if (xrsp < 20)
+			{
+				xrsp = 20;
+			}
+			if (xrsp2 < 20)
+			{
+				xrsp2 = 20;
 			}
 		}
 

@@ -102,7 +102,11 @@ namespace WindowsFormsApplication1
 
 		private void zoomjian_MouseDown(object sender, MouseEventArgs e)
 		{
-			zoom -= 0.15f;
+			// zoom stays above 0, so the path never collapses or turns over.
+			if (zoom > 0.15f)
+			{
+				zoom -= 0.15f;
+			}
 			gcode(zoom);
 			rotatefx();
 			xs();
@@ -196,11 +200,12 @@ namespace WindowsFormsApplication1
 			float num = yw;
 			yw = yh;
 			yh = num;
-			rotate90 += 90;
-			// rotate90 cycles 0, 90, 180, 270 and back to 0.
+			// rotatefx turns before it mirrors, and with one mirror on, a turn made after it is the
+			// same as a turn the other way made before it. rotate90 stays 0, 90, 180 or 270.
+			rotate90 += isflipx != isflipy ? 270 : 90;
 			if (rotate90 >= 360)
 			{
-				rotate90 = 0;
+				rotate90 -= 360;
 			}
 			bianjierj(ref liy);
 			xs();
@@ -429,6 +434,10 @@ namespace WindowsFormsApplication1
 					MessageBox.Show(this, "Failed open gcode file", "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 					return;
 				}
+				// A pasted file starts unturned and unmirrored, as one opened by the dialog does.
+				rotate90 = 0;
+				isflipy = false;
+				isflipx = false;
 				zoom = 1f;
 				if (gcode(zoom))
 				{

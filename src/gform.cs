@@ -844,7 +844,7 @@ namespace WindowsFormsApplication1
 
                     li = new line();
                     // A cutting move. The X-only and Y-only forms copy the missing axis from the
-                    // previous point, so they need a point already in liy.
+                    // previous point, or take 0 when liy has none yet.
                     if (s.StartsWith("G01 ") || s.StartsWith("G1 "))
                     {
                         if (s.Contains("X"))
@@ -874,7 +874,7 @@ namespace WindowsFormsApplication1
                                 i = (int)Math.Round(xf);
                                 li.x = i;
                                 // The Y value is carried over from the last point in liy.
-                                li.y = liy[liy.Count - 1].y;
+                                li.y = liy.Count > 0 ? liy[liy.Count - 1].y : 0;
                                 liy.Add(li);
                             }
                         }
@@ -887,15 +887,15 @@ namespace WindowsFormsApplication1
                             xf *= zm;
                             i = (int)Math.Round(xf);
                             li.y = i;
-                            li.x = liy[liy.Count - 1].x;
+                            li.x = liy.Count > 0 ? liy[liy.Count - 1].x : 0;
                             liy.Add(li);
                         }
 
                     }
                     else if (s.StartsWith("G02 ") || s.StartsWith("G2 "))
                     {
-                        // The radius form keeps the radius in hi and stores only the end point, so
-                        // the path goes straight from the previous point to X, Y.
+                        // The radius form keeps the radius in hi, finds the centre from it and
+                        // traces the arc like the I/J form.
                         if (s.Contains("R"))
                         {
                             li = new line();
@@ -919,10 +919,11 @@ namespace WindowsFormsApplication1
                             xf *= zm;
                             i = (int)Math.Round(xf);
                             hi = i;
-                            li.x = hx;
-                            li.y = hy;
-
-                            liy.Add(li);
+                            qdx = xpo;
+                            qdy = ypo;
+                            NR = 0;
+                            rcentre(hi);
+                            yhcb(qdx - yxx, qdy - yxy, hx - yxx, hy - yxy);
                         }
                         else
                         {
@@ -988,10 +989,11 @@ namespace WindowsFormsApplication1
                             xf *= zm;
                             i = (int)Math.Round(xf);
                             hi = i;
-                            li.x = hx;
-                            li.y = hy;
-
-                            liy.Add(li);
+                            qdx = xpo;
+                            qdy = ypo;
+                            NR = 1;
+                            rcentre(hi);
+                            yhcb(qdx - yxx, qdy - yxy, hx - yxx, hy - yxy);
                         }
                         else
                         {
@@ -1055,7 +1057,7 @@ namespace WindowsFormsApplication1
                                 xf *= zm;
                                 i = (int)Math.Round(xf);
                                 li.x = i;
-                                li.y = liy[liy.Count - 1].y;
+                                li.y = liy.Count > 0 ? liy[liy.Count - 1].y : 0;
                                 liy.Add(li);
                             }
                         }
@@ -1068,7 +1070,7 @@ namespace WindowsFormsApplication1
                             xf *= zm;
                             i = (int)Math.Round(xf);
                             li.y = i;
-                            li.x = liy[liy.Count - 1].x;
+                            li.x = liy.Count > 0 ? liy[liy.Count - 1].x : 0;
                             liy.Add(li);
                         }
 
@@ -1164,6 +1166,25 @@ namespace WindowsFormsApplication1
             }
 
 
+        }
+
+        /// <summary>
+        /// Sets the centre yxx, yxy of a radius-form arc from qdx, qdy to hx, hy. It lies on the
+        /// perpendicular bisector of the chord, right of the travel for G2 (NR 0) and left of it
+        /// for G3, or on the other side when r is negative, which asks for the longer arc.
+        /// </summary>
+        private void rcentre(int r)
+        {
+            double dx = hx - qdx;
+            double dy = hy - qdy;
+            double d = Math.Sqrt(dx * dx + dy * dy);
+            double h = Math.Sqrt(Math.Max(0.0, (double)r * r - d * d / 4)) / d;
+            if ((r < 0) != (NR == 1))
+            {
+                h = -h;
+            }
+            yxx = (int)Math.Round(qdx + dx / 2 + h * dy);
+            yxy = (int)Math.Round(qdy + dy / 2 - h * dx);
         }
 
 
@@ -1439,11 +1460,12 @@ namespace WindowsFormsApplication1
 
                 #region 最后一行
                 // The last entry closes the final run. The end is set to i + 1, so the last point
-                // is part of the run even though no rapid point follows it.
+                // is part of the run even though no rapid point follows it; a last rapid point
+                // ends the run before it instead, as below.
                 if (i == lly)
                 {
                     post = befpre;
-                    befpre = i + 1;
+                    befpre = liy[i].lx == 0 ? i : i + 1;
                     if (befpre != post && isrs)
                     {
                         isrs = false;

@@ -197,7 +197,7 @@ namespace WindowsFormsApplication1
 			{
 				setbool = false;
 				Form1.zhuform.zc = (float)zcvalue.Value;
-				Form1.zhuform.zj = Form1.zhuform.zc * 0.31831f;
+				Form1.zhuform.zj = (float)Math.Min(zjvalue.Maximum, Math.Max(zjvalue.Minimum, (decimal)(Form1.zhuform.zc * 0.31831f)));
 				zjvalue.Value = (decimal)Form1.zhuform.zj;
 				Form1.zhuform.upr();
 				setbool = true;

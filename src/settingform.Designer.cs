@@ -83,7 +83,7 @@ namespace WindowsFormsApplication1
 		private void Form2_Load(object sender, EventArgs e)
 		{
 			float num = (float)(255 - Form1.zhuform.boardstrong);
-			num *= 0.4f;
+			num = num * 100f / 255f;
 			seb = false;
 			boardstrongnum.Value = (decimal)num;
 			isshifangCheckBox.Checked = Form1.zhuform.isshifang;
@@ -252,7 +252,7 @@ namespace WindowsFormsApplication1
 				if (Form1.zhuform.setting != null)
 				{
 					float num = (float)(255 - Form1.zhuform.boardstrong);
-					num *= 0.4f;
+					num = num * 100f / 255f;
 					seb = false;
 					boardstrongnum.Value = (decimal)num;
 					isshifangCheckBox.Checked = Form1.zhuform.isshifang;

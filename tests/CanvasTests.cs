@@ -56,6 +56,11 @@ namespace WindowsFormsApplication1.Tests
 			File.WriteAllText(broken, "not a picture");
 			Assert.Equal(new[] { "Error" }, drop(broken));
 			Assert.Equal(4, count());
+			// A picture is still placed and opened when a file the canvas can't take comes after it.
+			string other = Path.Combine(Path.GetTempPath(), "notes.doc");
+			File.WriteAllText(other, "x");
+			drop(file("c.png", Form1Tests.black(4, 4)), other);
+			Assert.Same(ui.run(() => form.listtp[4]), ui.run(() => form.nowtp));
 		}
 
 		[Fact]
@@ -221,8 +226,8 @@ namespace WindowsFormsApplication1.Tests
 			ui.run(() => dpi.SelectedIndex = before);
 		}
 
-		/// <summary>A middle-button drag on the canvas, from one panel point to another.</summary>
-		private void erase(tp on, Point from, Point to)
+		/// <summary>A middle-button drag on the canvas, from one panel point to another, or a click at from without one.</summary>
+		private void erase(tp on, Point from, Point? to)
 		{
 			DSkinPanel panel = control<DSkinPanel>("dSkinPanel1");
 			MouseEventArgs middle = new MouseEventArgs(MouseButtons.Middle, 1, 0, 0, 0);
@@ -230,8 +235,11 @@ namespace WindowsFormsApplication1.Tests
 			{
 				Cursor.Position = panel.PointToScreen(from);
 				form.pboxdowm(on.pbox, middle);
-				Cursor.Position = panel.PointToScreen(to);
-				form.pbomove(on.pbox, middle);
+				if (to != null)
+				{
+					Cursor.Position = panel.PointToScreen(to.Value);
+					form.pbomove(on.pbox, middle);
+				}
 				form.pboup(on.pbox, middle);
 			});
 		}
@@ -254,6 +262,12 @@ namespace WindowsFormsApplication1.Tests
 			erase(first, new Point(10, -5), new Point(30, 30));
 			Assert.Same(first, ui.run(() => form.listtp[0]));
 			Assert.Equal(new Size(10, 20), ui.run(() => first.pbox.Size));
+			// A click that drags nothing erases nothing, and a later redraw keeps what was erased.
+			erase(first, new Point(5, 5), null);
+			Assert.Equal(255, ui.run(() => ((Bitmap)first.pbox.Image).GetPixel(7, 10).A));
+			ui.run(() => control<DSkinNumericUpDown>("addblackvalue").Value = 10);
+			Assert.Equal(new Size(10, 20), ui.run(() => first.pbox.Size));
+			ui.run(() => control<DSkinNumericUpDown>("addblackvalue").Value = 0);
 
 			ui.set(form, "isxpbaoliu", false);
 			erase(first, new Point(-5, 10), new Point(30, 30));

@@ -20,8 +20,12 @@ namespace WindowsFormsApplication1.Tests
 					release.Checked = !form.isshifang;
 					ui.get<DSkinNumericUpDown>(setting, "chongfatimenum").Value = 3000;
 					ui.get<DSkinComboBox>(setting, "zoommComboBox").SelectedIndex = 1;
+					ui.get<DSkinNumericUpDown>(setting, "boardstrongnum").Value = 100;
 					form.write();
 				});
+				Assert.Equal(0, form.boardstrong);
+				ui.call(setting, "Form2_Load", setting, System.EventArgs.Empty);
+				Assert.Equal(100m, ui.run(() => ui.get<DSkinNumericUpDown>(setting, "boardstrongnum").Value));
 				Assert.Equal(release.Checked, form.isshifang);
 				Assert.Equal(3000, form.chongfatimejiange);
 				Assert.Equal(3000, form.chongfatime.Interval);
@@ -46,6 +50,8 @@ namespace WindowsFormsApplication1.Tests
 		{
 			ui.call(form, "rset_Click", form, null);
 			rotate dialog = form.rotateform;
+			ui.run(() => dialog.zcvalue.Value = 1257);
+			Assert.Equal(400m, ui.run(() => dialog.zjvalue.Value));
 			ui.run(() => dialog.zjvalue.Value = 20);
 			Assert.Equal(62.83m, decimal.Round(ui.run(() => dialog.zcvalue.Value), 2));
 			ui.run(() => dialog.zcvalue.Value = 31.4159m);

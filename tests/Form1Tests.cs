@@ -109,6 +109,39 @@ namespace WindowsFormsApplication1.Tests
 			ui.clearframes();
 			ui.call(form, "reconnect");
 			ui.waitfor(() => ui.get<bool>(form, "ckisok") && sent("l").Count > 0);
+			// A port that stops answering is refused, even when the new challenge is the one it answered last.
+			ui.set(form, "ran", new lowest());
+			again();
+			ui.waitfor(() => ui.get<bool>(form, "ckisok"));
+			ui.probes(false);
+			try
+			{
+				again();
+				Thread.Sleep(1000);
+				Assert.False(ui.get<bool>(form, "ckisok"));
+			}
+			finally
+			{
+				ui.probes(true);
+				ui.set(form, "ran", new System.Random());
+				ui.waitfor(() => ui.get<bool>(form, "ckisok"));
+			}
+		}
+
+		/// <summary>Starts a new probe once the last one has ended.</summary>
+		private void again()
+		{
+			ui.waitfor(() => ui.get<bool>(form, "ckisok") && !ui.get<Thread>(form, "thread").IsAlive);
+			ui.call(form, "reconnect");
+		}
+
+		/// <summary>Draws the same challenge each time.</summary>
+		private class lowest : System.Random
+		{
+			public override int Next(int minValue, int maxValue)
+			{
+				return minValue;
+			}
 		}
 
 		[Fact]

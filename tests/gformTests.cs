@@ -76,6 +76,17 @@ namespace WindowsFormsApplication1.Tests
 				Assert.Equal(10m, size(g, "heightnum"));
 				Assert.True(g.liy.Count > 10);
 				Assert.Equal(new[] { "Error" }, drop(g, "M3\nM5\n"));
+				// A first move that gives one axis starts from 0 on the other.
+				Assert.Empty(drop(g, "G1 X5\nG1 Y5\n"));
+				Assert.Equal(5m, size(g, "heightnum"));
+				// Radius arcs: a half circle above, then one below.
+				drop(g, "G0 X0 Y0\nG2 X10 Y0 R5\nG3 X20 Y0 R5\n");
+				Assert.Equal(20m, size(g, "withnumeri"));
+				Assert.Equal(10m, size(g, "heightnum"));
+				// A clockwise arc from the top round to the upper left has as many points as the same arc turned a quarter.
+				drop(g, "G0 X0 Y10\nG2 X-6 Y8 I0 J-10\nG0 X10 Y0\nG2 X8 Y6 I-10 J0\n");
+				int second = g.liy.FindLastIndex(l => l.lx == 0);
+				Assert.Equal(second - 1, g.liy.Count - second - 1);
 			});
 		}
 
@@ -128,7 +139,7 @@ namespace WindowsFormsApplication1.Tests
 		{
 			ingform(g =>
 			{
-				drop(g, square);
+				drop(g, square + "G0 X30 Y30\n");
 				DSkinNumericUpDown repeat = ui.get<DSkinNumericUpDown>(g, "repeatnum");
 				ui.run(() => repeat.Value = 2);
 				try
@@ -137,9 +148,10 @@ namespace WindowsFormsApplication1.Tests
 					ui.call(g, "play");
 					ui.waitfor(() => ui.frames().Exists(f => f.StartsWith("G ")));
 					Assert.Equal(g.lic.Count, points().Count);
-					// Each run of cuts goes back over itself: 1 + 2 × 4 points for the square, 1 + 2 × (n - 6)
-					// for the arcs after the rapid move at point 5.
-					Assert.Equal(2 * g.liy.Count - 2, g.lic.Count);
+					// Each run of cuts goes back over itself: 1 + 2 × 4 points for the square, 1 + 2 × (n - 7)
+					// for the arcs after the rapid move at point 5; the closing rapid move to point n - 1 is
+					// not cut.
+					Assert.Equal(2 * g.liy.Count - 4, g.lic.Count);
 				}
 				finally
 				{
@@ -168,6 +180,13 @@ namespace WindowsFormsApplication1.Tests
 				Assert.Equal(20m, size(g, "heightnum"));
 				ui.call(g, "zoom1_MouseDown", g, ui.left);
 				Assert.Equal(20m, size(g, "withnumeri"));
+				// A turn after a mirror is kept when the path is rebuilt.
+				drop(g, square);
+				ui.call(g, "flipsx_MouseDown", g, ui.left);
+				ui.call(g, "rotatebutton_MouseDown", g, ui.left);
+				List<Point> turned = g.liy.ConvertAll(l => new Point(l.x, l.y));
+				ui.call(g, "zoom1_MouseDown", g, ui.left);
+				Assert.Equal(turned, g.liy.ConvertAll(l => new Point(l.x, l.y)));
 			});
 		}
 

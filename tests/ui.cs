@@ -106,7 +106,18 @@ namespace WindowsFormsApplication1.Tests
 		/// <summary>The stand-in leaves the n-th point frame from now on unanswered.</summary>
 		public static void withhold(int n)
 		{
-			engraver.StandardInput.WriteLine("withhold " + n);
+			tell("withhold " + n);
+		}
+
+		/// <summary>The stand-in answers probe frames, or leaves them unanswered.</summary>
+		public static void probes(bool answered)
+		{
+			tell(answered ? "probes on" : "probes off");
+		}
+
+		private static void tell(string line)
+		{
+			engraver.StandardInput.WriteLine(line);
 			engraver.StandardInput.Flush();
 			Thread.Sleep(200);
 		}

@@ -14,7 +14,8 @@ It prints one line per frame it gets: the command letter, the 16-bit fields of b
   engraver.py [--port /dev/ttyUSB0]
 
 A line 'withhold N' on its standard input leaves the N-th point frame from then on unanswered, as a
-device that missed it would.
+device that missed it would. A line 'probes off' leaves probe frames unanswered, as a port with
+no engraver behind it would, until 'probes on'.
 """
 import argparse, os, signal, sys, threading, tty
 
@@ -35,11 +36,14 @@ def main():
     buf = b''
     points = 0
     withhold = [0]
+    probes = [True]
 
     def control():
         for line in sys.stdin:
             if line.startswith('withhold '):
                 withhold[0] = points + int(line.split()[1])
+            elif line.startswith('probes '):
+                probes[0] = line.split()[1] == 'on'
 
     threading.Thread(target=control, daemon=True).start()
     try:
@@ -57,7 +61,8 @@ def main():
                 cmd = frame[1]
                 print(chr(cmd), frame[2] << 8 | frame[3], frame[4] << 8 | frame[5], '|', *frame[2:10], flush=True)
                 if cmd == ord('l') and frame[2] == ord('j'):
-                    os.write(master, bytes([frame[3] ^ 0x56]))
+                    if probes[0]:
+                        os.write(master, bytes([frame[3] ^ 0x56]))
                 elif cmd in POINTS or (cmd == ord('R') and frame[9] in (ord('g'), ord('k'))):
                     points += 1
                     if points != withhold[0]:
