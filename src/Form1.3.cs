@@ -808,16 +808,16 @@ namespace WindowsFormsApplication1
             if (lj.Length > 0)
             {
                 string lsstr;
-                int lastimage = Array.FindLastIndex(lj, f => Array.IndexOf(new[] { ".bmp", ".jpg", ".png", ".tif", ".gif" }, Path.GetExtension(f).ToLower()) >= 0);
+                string[] images = { ".bmp", ".jpg", ".png", ".tif", ".gif" };
+                int lastimage = Array.FindLastIndex(lj, f => Array.IndexOf(images, Path.GetExtension(f).ToLower()) >= 0);
                 for (int i = 0; i < lj.Length; i++)
                 {
                     lsstr = Path.GetExtension(lj[i]);
                     lsstr = lsstr.ToLower();
                     tp bart;
-                    // The extension test is case-insensitive but accepts only these five; .jpeg
-                    // and .tiff are skipped here.
-                    if (lsstr.Equals(".bmp") || lsstr.Equals(".jpg") ||
-                        lsstr.Equals(".png") || lsstr.Equals(".tif") || lsstr.Equals(".gif"))
+                    // The extension test is case-insensitive but accepts only the five in images;
+                    // .jpeg and .tiff are skipped here.
+                    if (Array.IndexOf(images, lsstr) >= 0)
                     {
                         try
                         {
