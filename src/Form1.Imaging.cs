@@ -52,23 +52,22 @@ namespace WindowsFormsApplication1
             int bytes = bmpData.Stride * height;
             byte[] lx = new byte[bytes];
             Marshal.Copy(source, lx, 0, bytes);
-            // The box starts inverted, with min at 0x9c4 and max at 0, so the first opaque pixel
+            // The box starts inverted, with min at 2500 and max at 0, so the first opaque pixel
             // sets all four bounds and each later one can only widen them.
-            this.minx = 0x9c4;
-            this.miny = 0x9c4;
+            this.minx = 2500;
+            this.miny = 2500;
             this.maxx = 0;
             this.maxy = 0;
             for (int i = 0; i < height; i++)
             {
                 for (int j = 0; j < width; j++)
                 {
-                    int num4 = (i * bmpData.Stride) + (4 * j);
+                    int offset = (i * bmpData.Stride) + (4 * j);
                     // Fully transparent pixels keep alpha 0 and get only their first byte set to
                     // white. They never count toward the crop box.
-                    if (lx[num4 + 3] == 0)
+                    if (lx[offset + 3] == 0)
                     {
-                        byte num6 = 0xff;
-                        lx[num4] = num6;
+                        lx[offset] = 0xff;
                     }
                     else
                     {
@@ -76,18 +75,17 @@ namespace WindowsFormsApplication1
                         // Example: R=100, G=150, B=200 gives 29.9 + 88.05 + 22.8 = 140.75,
                         // truncated to 140. Only the first byte receives the gray; the copy loop
                         // below spreads it to all three color channels.
-                        byte num6 = (byte) ((((lx[num4 + 2] * 0.299) + (lx[num4 + 1] * 0.587)) + (lx[num4] * 0.114)));
+                        byte gray = (byte) ((((lx[offset + 2] * 0.299) + (lx[offset + 1] * 0.587)) + (lx[offset] * 0.114)));
                         // Gray values above fa become transparent white, so light background is
                         // both dropped and kept out of the crop box.
-                        if (num6 > this.fa)
+                        if (gray > this.fa)
                         {
-                            num6 = 0xff;
-                            lx[num4] = num6;
-                            lx[num4 + 3] = 0;
+                            lx[offset] = 0xff;
+                            lx[offset + 3] = 0;
                         }
                         else
                         {
-                            lx[num4] = num6;
+                            lx[offset] = gray;
                             if (j < this.minx)
                             {
                                 this.minx = j;
@@ -109,46 +107,45 @@ namespace WindowsFormsApplication1
                 }
             }
             // Box size counts both edges: opaque pixels from x=3 to x=7 give a width of 5.
-            int a = (this.maxx - this.minx) + 1;
-            int num8 = (this.maxy - this.miny) + 1;
-            // When no pixel stayed opaque, maxx is still 0 and minx still 0x9c4, so the span is
+            int cropWidth = (this.maxx - this.minx) + 1;
+            int cropHeight = (this.maxy - this.miny) + 1;
+            // When no pixel stayed opaque, maxx is still 0 and minx still 2500, so the span is
             // negative. The crop then falls back to the full image, starting at the origin.
-            if (a <= 0)
+            if (cropWidth <= 0)
             {
-                a = width;
+                cropWidth = width;
                 this.minx = 0;
             }
-            if (num8 <= 0)
+            if (cropHeight <= 0)
             {
-                num8 = height;
+                cropHeight = height;
                 this.miny = 0;
             }
-            Rectangle rectangle2 = new Rectangle(0, 0, a, num8);
-            Bitmap bitmap = new Bitmap(a, num8, PixelFormat.Format32bppArgb);
-            BitmapData data2 = bitmap.LockBits(rectangle2, ImageLockMode.ReadWrite, PixelFormat.Format32bppArgb);
-            IntPtr ptr2 = data2.Scan0;
-            int length = data2.Stride * num8;
+            Rectangle cropRect = new Rectangle(0, 0, cropWidth, cropHeight);
+            Bitmap bitmap = new Bitmap(cropWidth, cropHeight, PixelFormat.Format32bppArgb);
+            BitmapData cropData = bitmap.LockBits(cropRect, ImageLockMode.ReadWrite, PixelFormat.Format32bppArgb);
+            int length = cropData.Stride * cropHeight;
             byte[] buffer2 = new byte[length];
-            for (int i = 0; i < num8; i++)
+            for (int i = 0; i < cropHeight; i++)
             {
-                for (int j = 0; j < a; j++)
+                for (int j = 0; j < cropWidth; j++)
                 {
                     // The source index is shifted by the crop origin and uses the source stride,
                     // while the destination uses its own stride, because the two bitmaps differ in
                     // width.
-                    int num10 = ((i + this.miny) * bmpData.Stride) + (4 * (j + this.minx));
-                    int num12 = (i * data2.Stride) + (4 * j);
+                    int srcIndex = ((i + this.miny) * bmpData.Stride) + (4 * (j + this.minx));
+                    int dstIndex = (i * cropData.Stride) + (4 * j);
                     // The one gray byte is written to B, G and R so the result is a true gray
                     // image, and alpha is carried over unchanged.
-                    buffer2[num12] = lx[num10];
-                    buffer2[num12 + 1] = lx[num10];
-                    buffer2[num12 + 2] = lx[num10];
-                    buffer2[num12 + 3] = lx[num10 + 3];
+                    buffer2[dstIndex] = lx[srcIndex];
+                    buffer2[dstIndex + 1] = lx[srcIndex];
+                    buffer2[dstIndex + 2] = lx[srcIndex];
+                    buffer2[dstIndex + 3] = lx[srcIndex + 3];
                 }
             }
-            Marshal.Copy(buffer2, 0, ptr2, length);
+            Marshal.Copy(buffer2, 0, cropData.Scan0, length);
             srcbit.UnlockBits(bmpData);
-            bitmap.UnlockBits(data2);
+            bitmap.UnlockBits(cropData);
             return bitmap;
         }
 
@@ -181,14 +178,14 @@ namespace WindowsFormsApplication1
             int bytes = bmpData.Stride * height;
             byte[] buffer = new byte[bytes];
             Marshal.Copy(source, buffer, 0, bytes);
-            this.minx = 0x9c4;
-            this.miny = 0x9c4;
+            this.minx = 2500;
+            this.miny = 2500;
             this.maxx = 0;
             this.maxy = 0;
             // Brightness is clamped to -255..255 and contrast to -100..100 before use.
-            if (ld > 0xff)
+            if (ld > 255)
             {
-                ld = 0xff;
+                ld = 255;
             }
             else if (ld < -255)
             {
@@ -204,16 +201,16 @@ namespace WindowsFormsApplication1
             }
             // The contrast factor is the square of (100 + dbd) / 100. dbd=50 gives 1.5 squared =
             // 2.25. dbd=-100 gives 0, which flattens every pixel to 127.
-            float num3 = (100 + dbd) / 100f;
-            num3 *= num3;
-            for (int num10 = 0; num10 < height; num10++)
+            float contrast = (100 + dbd) / 100f;
+            contrast *= contrast;
+            for (int y = 0; y < height; y++)
             {
-                for (int i = 0; i < width; i++)
+                for (int x = 0; x < width; x++)
                 {
-                    int num6 = (num10 * bmpData.Stride) + (4 * i);
+                    int offset = (y * bmpData.Stride) + (4 * x);
                     // Transparent pixels are skipped and keep their bytes, so they reach the
                     // output unchanged and never widen the crop box.
-                    if (buffer[num6 + 3] == 0)
+                    if (buffer[offset + 3] == 0)
                     {
                         continue;
                     }
@@ -222,20 +219,20 @@ namespace WindowsFormsApplication1
                         // Brightness is added first, so gray 100 with ld=20 becomes 120. A sum of
                         // 255 or more makes the pixel transparent at once, and the contrast and
                         // threshold steps are skipped.
-                        int num7 = buffer[num6] + ld;
-                        if (num7 >= 0xff)
+                        int brightened = buffer[offset] + ld;
+                        if (brightened >= 0xff)
                         {
-                            buffer[num6] = 0xff;
-                            buffer[num6 + 3] = 0;
+                            buffer[offset] = 0xff;
+                            buffer[offset + 3] = 0;
                             continue;
                         }
-                        if (num7 < 0)
+                        if (brightened < 0)
                         {
-                            buffer[num6] = 0;
+                            buffer[offset] = 0;
                         }
                         else
                         {
-                            buffer[num6] = (byte) num7;
+                            buffer[offset] = (byte) brightened;
                         }
                     }
                     if (dbd != 0)
@@ -243,94 +240,93 @@ namespace WindowsFormsApplication1
                         // Contrast stretches the value around the midpoint 0.5. Continuing the
                         // example with dbd=50: 120/255 = 0.4706, minus 0.5 is -0.0294, times 2.25
                         // is -0.0662, plus 0.5 is 0.4338, times 255 is 110.6, stored as 110.
-                        float num8 = ((((buffer[num6] / 255f) - 0.5f) * num3) + 0.5f) * 255f;
-                        if (num8 < 0f)
+                        float stretched = ((((buffer[offset] / 255f) - 0.5f) * contrast) + 0.5f) * 255f;
+                        if (stretched < 0f)
                         {
-                            buffer[num6] = 0;
+                            buffer[offset] = 0;
                         }
-                        else if (num8 >= 255f)
+                        else if (stretched >= 255f)
                         {
-                            buffer[num6] = 0xff;
-                            buffer[num6 + 3] = 0;
+                            buffer[offset] = 0xff;
+                            buffer[offset + 3] = 0;
                             continue;
                         }
                         else
                         {
-                            buffer[num6] = (byte) num8;
+                            buffer[offset] = (byte) stretched;
                         }
                     }
-                    byte num9 = buffer[num6];
+                    byte gray = buffer[offset];
                     // Threshold step: values above the white cutoff become transparent white,
                     // values below black become pure black, and every pixel that survives widens
                     // the crop box.
-                    if (num9 > white)
+                    if (gray > white)
                     {
-                        buffer[num6] = 0xff;
-                        buffer[num6 + 3] = 0;
+                        buffer[offset] = 0xff;
+                        buffer[offset + 3] = 0;
                     }
                     else
                     {
-                        if (num9 < black)
+                        if (gray < black)
                         {
-                            num9 = 0;
+                            gray = 0;
                         }
-                        buffer[num6] = num9;
-                        if (i < this.minx)
+                        buffer[offset] = gray;
+                        if (x < this.minx)
                         {
-                            this.minx = i;
+                            this.minx = x;
                         }
-                        if (num10 < this.miny)
+                        if (y < this.miny)
                         {
-                            this.miny = num10;
+                            this.miny = y;
                         }
-                        if (i > this.maxx)
+                        if (x > this.maxx)
                         {
-                            this.maxx = i;
+                            this.maxx = x;
                         }
-                        if (num10 > this.maxy)
+                        if (y > this.maxy)
                         {
-                            this.maxy = num10;
+                            this.maxy = y;
                         }
                     }
                 }
             }
             // Same inclusive box size and empty-result fallback as in caijian: if no pixel
             // survived, the full source size is kept from the origin.
-            int num11 = (this.maxx - this.minx) + 1;
-            int num12 = (this.maxy - this.miny) + 1;
-            if (num11 <= 0)
+            int cropWidth = (this.maxx - this.minx) + 1;
+            int cropHeight = (this.maxy - this.miny) + 1;
+            if (cropWidth <= 0)
             {
-                num11 = width;
+                cropWidth = width;
                 this.minx = 0;
             }
-            if (num12 <= 0)
+            if (cropHeight <= 0)
             {
-                num12 = height;
+                cropHeight = height;
                 this.miny = 0;
             }
-            Rectangle rectangle2 = new Rectangle(0, 0, num11, num12);
-            Bitmap bitmap = new Bitmap(num11, num12, PixelFormat.Format32bppArgb);
-            BitmapData data2 = bitmap.LockBits(rectangle2, ImageLockMode.ReadWrite, PixelFormat.Format32bppArgb);
-            IntPtr ptr2 = data2.Scan0;
-            int length = data2.Stride * num12;
+            Rectangle cropRect = new Rectangle(0, 0, cropWidth, cropHeight);
+            Bitmap bitmap = new Bitmap(cropWidth, cropHeight, PixelFormat.Format32bppArgb);
+            BitmapData cropData = bitmap.LockBits(cropRect, ImageLockMode.ReadWrite, PixelFormat.Format32bppArgb);
+            int length = cropData.Stride * cropHeight;
             byte[] buffer2 = new byte[length];
-            for (int i = 0; i < num12; i++)
+            for (int i = 0; i < cropHeight; i++)
             {
-                for (int j = 0; j < num11; j++)
+                for (int j = 0; j < cropWidth; j++)
                 {
-                    int num16 = ((i + this.miny) * bmpData.Stride) + (4 * (j + this.minx));
-                    int num18 = (i * data2.Stride) + (4 * j);
+                    int srcIndex = ((i + this.miny) * bmpData.Stride) + (4 * (j + this.minx));
+                    int dstIndex = (i * cropData.Stride) + (4 * j);
                     // The gray from the source's first byte goes to all three color channels, and
                     // alpha is copied as it is.
-                    buffer2[num18] = buffer[num16];
-                    buffer2[num18 + 1] = buffer[num16];
-                    buffer2[num18 + 2] = buffer[num16];
-                    buffer2[num18 + 3] = buffer[num16 + 3];
+                    buffer2[dstIndex] = buffer[srcIndex];
+                    buffer2[dstIndex + 1] = buffer[srcIndex];
+                    buffer2[dstIndex + 2] = buffer[srcIndex];
+                    buffer2[dstIndex + 3] = buffer[srcIndex + 3];
                 }
             }
-            Marshal.Copy(buffer2, 0, ptr2, length);
+            Marshal.Copy(buffer2, 0, cropData.Scan0, length);
             srcbit.UnlockBits(bmpData);
-            bitmap.UnlockBits(data2);
+            bitmap.UnlockBits(cropData);
             return bitmap;
         }
 
@@ -347,9 +343,9 @@ namespace WindowsFormsApplication1
                 return null;
             }
             angle %= 360;
-            double num = (angle * 3.1415926535897931) / 180.0;
-            double num2 = Math.Cos(num);
-            double num3 = Math.Sin(num);
+            double radians = (angle * Math.PI) / 180.0;
+            double cos = Math.Cos(radians);
+            double sin = Math.Sin(radians);
             int width = b.Width;
             int height = b.Height;
             if ((width == 0) || (height == 0))
@@ -359,9 +355,9 @@ namespace WindowsFormsApplication1
             // Bounding size of the rotated rectangle. The Abs calls make it hold for every
             // quadrant and for negative angles. Example: 100x50 at 90 degrees has cos 0 and sin 1,
             // giving 50 wide and 100 high. The casts truncate toward zero.
-            int num4 = (int) Math.Max(Math.Abs((double) ((width * num2) - (height * num3))), Math.Abs((double) ((width * num2) + (height * num3))));
-            int num5 = (int) Math.Max(Math.Abs((double) ((width * num3) - (height * num2))), Math.Abs((double) ((width * num3) + (height * num2))));
-            Bitmap image = new Bitmap(num4, num5);
+            int newWidth = (int) Math.Max(Math.Abs((width * cos) - (height * sin)), Math.Abs((width * cos) + (height * sin)));
+            int newHeight = (int) Math.Max(Math.Abs((width * sin) - (height * cos)), Math.Abs((width * sin) + (height * cos)));
+            Bitmap image = new Bitmap(newWidth, newHeight);
             Graphics graphics = Graphics.FromImage(image);
             if (rotatetpquality == 0)
             {
@@ -375,15 +371,15 @@ namespace WindowsFormsApplication1
             graphics.CompositingQuality = CompositingQuality.HighQuality;
             // The unrotated image is centered in the new canvas. In the 90-degree example it sits
             // at (-25, 25), partly outside the canvas until the rotation is applied.
-            Point point = new Point((num4 - width) / 2, (num5 - height) / 2);
+            Point point = new Point((newWidth - width) / 2, (newHeight - height) / 2);
             Rectangle destRect = new Rectangle(point.X, point.Y, width, height);
-            Point point2 = new Point(destRect.X + (destRect.Width / 2), destRect.Y + (destRect.Height / 2));
+            Point centre = new Point(destRect.X + (destRect.Width / 2), destRect.Y + (destRect.Height / 2));
             // Translating to the center, rotating and translating back makes the turn happen about
             // the image center instead of the canvas origin. Rotating by 360 minus angle turns the
             // image opposite to GDI+'s positive, clockwise direction.
-            graphics.TranslateTransform((float) point2.X, (float) point2.Y);
-            graphics.RotateTransform((float) (360 - angle));
-            graphics.TranslateTransform((float) -point2.X, (float) -point2.Y);
+            graphics.TranslateTransform(centre.X, centre.Y);
+            graphics.RotateTransform(360 - angle);
+            graphics.TranslateTransform(-centre.X, -centre.Y);
             graphics.DrawImage(b, destRect);
             graphics.Dispose();
             return image;
@@ -433,8 +429,8 @@ namespace WindowsFormsApplication1
             }
             int width = 1;
             int height = 1;
-            this.minx = 0x9c4;
-            this.miny = 0x9c4;
+            this.minx = 2500;
+            this.miny = 2500;
             this.maxx = 0;
             this.maxy = 0;
             for (int i = 0; i < listtp.Count; i++)
@@ -442,15 +438,15 @@ namespace WindowsFormsApplication1
                 // Right and bottom edges are inclusive (location plus size minus one), so the
                 // canvas size adds one back. Example: boxes at (10,20) sized 30x40 and at (25,5)
                 // sized 10x10 give x 10..39 and y 5..59, a 30 by 55 canvas.
-                int num6 = (listtp[i].pbox.Location.X + listtp[i].pbox.Width) - 1;
-                int num7 = (listtp[i].pbox.Location.Y + listtp[i].pbox.Height) - 1;
-                if (num6 > this.maxx)
+                int right = (listtp[i].pbox.Location.X + listtp[i].pbox.Width) - 1;
+                int bottom = (listtp[i].pbox.Location.Y + listtp[i].pbox.Height) - 1;
+                if (right > this.maxx)
                 {
-                    this.maxx = num6;
+                    this.maxx = right;
                 }
-                if (num7 > this.maxy)
+                if (bottom > this.maxy)
                 {
-                    this.maxy = num7;
+                    this.maxy = bottom;
                 }
                 if (listtp[i].pbox.Location.X < this.minx)
                 {
@@ -473,49 +469,48 @@ namespace WindowsFormsApplication1
             {
                 // Offset of this picture inside the canvas, measured from the union's top-left
                 // corner.
-                int num5 = (listtp[j].pbox.Location.X - this.minx);
-                int num8 = (listtp[j].pbox.Location.Y - this.miny);
-                int num9 = listtp[j].pbox.Width;
-                int num10 = listtp[j].pbox.Height;
-                Rectangle rectangle2 = new Rectangle(0, 0, num9, num10);
+                int left = (listtp[j].pbox.Location.X - this.minx);
+                int top = (listtp[j].pbox.Location.Y - this.miny);
+                int picWidth = listtp[j].pbox.Width;
+                int picHeight = listtp[j].pbox.Height;
+                Rectangle picRect = new Rectangle(0, 0, picWidth, picHeight);
                 // Works on a copy of the displayed image, so the box's own image is never locked.
                 // The copy is disposed once its pixels are merged.
                 Bitmap bitmap = new Bitmap(listtp[j].pbox.Image);
-                BitmapData data2 = bitmap.LockBits(rectangle2, ImageLockMode.ReadWrite, bitmap.PixelFormat);
-                IntPtr ptr2 = data2.Scan0;
-                int length = data2.Stride * num10;
+                BitmapData picData = bitmap.LockBits(picRect, ImageLockMode.ReadWrite, bitmap.PixelFormat);
+                int length = picData.Stride * picHeight;
                 byte[] buffer2 = new byte[length];
-                Marshal.Copy(ptr2, buffer2, 0, length);
-                for (int k = 0; k < num10; k++)
+                Marshal.Copy(picData.Scan0, buffer2, 0, length);
+                for (int k = 0; k < picHeight; k++)
                 {
-                    for (int m = 0; m < num9; m++)
+                    for (int m = 0; m < picWidth; m++)
                     {
-                        int num14 = ((k + num8) * bmpData.Stride) + (4 * (m + num5));
-                        int num11 = (k * data2.Stride) + (4 * m);
+                        int canvasIndex = ((k + top) * bmpData.Stride) + (4 * (m + left));
+                        int picIndex = (k * picData.Stride) + (4 * m);
                         // Where the canvas already holds an opaque pixel, a new opaque pixel
                         // replaces it only if it is darker, so overlaps keep the darkest gray.
                         // Where the canvas is still transparent, the picture's pixel is copied
                         // whatever its alpha.
-                        if (buffer[num14 + 3] != 0)
+                        if (buffer[canvasIndex + 3] != 0)
                         {
-                            if ((buffer2[num11 + 3] != 0) && (buffer[num14] > buffer2[num11]))
+                            if ((buffer2[picIndex + 3] != 0) && (buffer[canvasIndex] > buffer2[picIndex]))
                             {
-                                buffer[num14] = buffer2[num11];
-                                buffer[num14 + 1] = buffer2[num11];
-                                buffer[num14 + 2] = buffer2[num11];
-                                buffer[num14 + 3] = buffer2[num11 + 3];
+                                buffer[canvasIndex] = buffer2[picIndex];
+                                buffer[canvasIndex + 1] = buffer2[picIndex];
+                                buffer[canvasIndex + 2] = buffer2[picIndex];
+                                buffer[canvasIndex + 3] = buffer2[picIndex + 3];
                             }
                         }
                         else
                         {
-                            buffer[num14] = buffer2[num11];
-                            buffer[num14 + 1] = buffer2[num11];
-                            buffer[num14 + 2] = buffer2[num11];
-                            buffer[num14 + 3] = buffer2[num11 + 3];
+                            buffer[canvasIndex] = buffer2[picIndex];
+                            buffer[canvasIndex + 1] = buffer2[picIndex];
+                            buffer[canvasIndex + 2] = buffer2[picIndex];
+                            buffer[canvasIndex + 3] = buffer2[picIndex + 3];
                         }
                     }
                 }
-                bitmap.UnlockBits(data2);
+                bitmap.UnlockBits(picData);
                 bitmap.Dispose();
             }
             Marshal.Copy(buffer, 0, source, bytes);
@@ -542,15 +537,15 @@ namespace WindowsFormsApplication1
             {
                 // Edges here are exclusive (location plus size), so the largest of them is the
                 // canvas size directly. Starting from 1 keeps the canvas at least 1x1.
-                int num5 = listtp[i].pbox.Location.X + listtp[i].pbox.Width;
-                int num6 = listtp[i].pbox.Location.Y + listtp[i].pbox.Height;
-                if (num5 > width)
+                int right = listtp[i].pbox.Location.X + listtp[i].pbox.Width;
+                int bottom = listtp[i].pbox.Location.Y + listtp[i].pbox.Height;
+                if (right > width)
                 {
-                    width = num5;
+                    width = right;
                 }
-                if (num6 > height)
+                if (bottom > height)
                 {
-                    height = num6;
+                    height = bottom;
                 }
             }
             Bitmap image = new Bitmap(width, height, PixelFormat.Format32bppArgb);
@@ -561,43 +556,42 @@ namespace WindowsFormsApplication1
             byte[] buffer = new byte[bytes];
             for (int j = 0; j < listtp.Count; j++)
             {
-                int num4 = listtp[j].pbox.Location.X;
-                int num7 = listtp[j].pbox.Location.Y;
-                int num8 = listtp[j].pbox.Width;
-                int num9 = listtp[j].pbox.Height;
-                Rectangle rectangle2 = new Rectangle(0, 0, num8, num9);
+                int left = listtp[j].pbox.Location.X;
+                int top = listtp[j].pbox.Location.Y;
+                int picWidth = listtp[j].pbox.Width;
+                int picHeight = listtp[j].pbox.Height;
+                Rectangle picRect = new Rectangle(0, 0, picWidth, picHeight);
                 Bitmap bitmap = new Bitmap(listtp[j].pbox.Image);
-                BitmapData data2 = bitmap.LockBits(rectangle2, ImageLockMode.ReadWrite, bitmap.PixelFormat);
-                IntPtr ptr2 = data2.Scan0;
-                int length = data2.Stride * num9;
+                BitmapData picData = bitmap.LockBits(picRect, ImageLockMode.ReadWrite, bitmap.PixelFormat);
+                int length = picData.Stride * picHeight;
                 byte[] buffer2 = new byte[length];
-                Marshal.Copy(ptr2, buffer2, 0, length);
-                for (int k = 0; k < num9; k++)
+                Marshal.Copy(picData.Scan0, buffer2, 0, length);
+                for (int k = 0; k < picHeight; k++)
                 {
-                    for (int m = 0; m < num8; m++)
+                    for (int m = 0; m < picWidth; m++)
                     {
-                        int num13 = ((k + num7) * bmpData.Stride) + (4 * (m + num4));
-                        int num10 = (k * data2.Stride) + (4 * m);
-                        if (buffer[num13 + 3] != 0)
+                        int canvasIndex = ((k + top) * bmpData.Stride) + (4 * (m + left));
+                        int picIndex = (k * picData.Stride) + (4 * m);
+                        if (buffer[canvasIndex + 3] != 0)
                         {
-                            if ((buffer2[num10 + 3] != 0) && (buffer[num13] > buffer2[num10]))
+                            if ((buffer2[picIndex + 3] != 0) && (buffer[canvasIndex] > buffer2[picIndex]))
                             {
-                                buffer[num13] = buffer2[num10];
-                                buffer[num13 + 1] = buffer2[num10];
-                                buffer[num13 + 2] = buffer2[num10];
-                                buffer[num13 + 3] = buffer2[num10 + 3];
+                                buffer[canvasIndex] = buffer2[picIndex];
+                                buffer[canvasIndex + 1] = buffer2[picIndex];
+                                buffer[canvasIndex + 2] = buffer2[picIndex];
+                                buffer[canvasIndex + 3] = buffer2[picIndex + 3];
                             }
                         }
                         else
                         {
-                            buffer[num13] = buffer2[num10];
-                            buffer[num13 + 1] = buffer2[num10];
-                            buffer[num13 + 2] = buffer2[num10];
-                            buffer[num13 + 3] = buffer2[num10 + 3];
+                            buffer[canvasIndex] = buffer2[picIndex];
+                            buffer[canvasIndex + 1] = buffer2[picIndex];
+                            buffer[canvasIndex + 2] = buffer2[picIndex];
+                            buffer[canvasIndex + 3] = buffer2[picIndex + 3];
                         }
                     }
                 }
-                bitmap.UnlockBits(data2);
+                bitmap.UnlockBits(picData);
                 bitmap.Dispose();
             }
             Marshal.Copy(buffer, 0, source, bytes);
@@ -619,19 +613,19 @@ namespace WindowsFormsApplication1
             }
             int width = 1;
             int height = 1;
-            this.minx = 0x9c4;
-            this.miny = 0x9c4;
+            this.minx = 2500;
+            this.miny = 2500;
             for (int i = 0; i < listtp.Count; i++)
             {
-                int num5 = listtp[i].pbox.Location.X + listtp[i].pbox.Width;
-                int num6 = listtp[i].pbox.Location.Y + listtp[i].pbox.Height;
-                if (num5 > width)
+                int right = listtp[i].pbox.Location.X + listtp[i].pbox.Width;
+                int bottom = listtp[i].pbox.Location.Y + listtp[i].pbox.Height;
+                if (right > width)
                 {
-                    width = num5;
+                    width = right;
                 }
-                if (num6 > height)
+                if (bottom > height)
                 {
-                    height = num6;
+                    height = bottom;
                 }
                 if (listtp[i].pbox.Location.X < this.minx)
                 {
@@ -645,9 +639,9 @@ namespace WindowsFormsApplication1
             // hebingcount is the area from the top-left-most box corner to the far right and
             // bottom edges. Example: boxes spanning x 10..110 and y 20..70 (exclusive ends) give
             // 100 * 50 = 5000.
-            int num7 = width - this.minx;
-            int num8 = height - this.miny;
-            this.hebingcount = num7 * num8;
+            int spanWidth = width - this.minx;
+            int spanHeight = height - this.miny;
+            this.hebingcount = spanWidth * spanHeight;
             // No Bitmap is made here. The stride is exactly four bytes per pixel with no padding,
             // and the array covers the canvas from the origin.
             int stride = width * 4;
@@ -655,42 +649,41 @@ namespace WindowsFormsApplication1
             byte[] buffer = new byte[bytes];
             for (int j = 0; j < listtp.Count; j++)
             {
-                int num10 = listtp[j].pbox.Location.X;
-                int num12 = listtp[j].pbox.Location.Y;
-                int num13 = listtp[j].pbox.Width;
-                int num14 = listtp[j].pbox.Height;
-                Rectangle rectangle2 = new Rectangle(0, 0, num13, num14);
+                int left = listtp[j].pbox.Location.X;
+                int top = listtp[j].pbox.Location.Y;
+                int picWidth = listtp[j].pbox.Width;
+                int picHeight = listtp[j].pbox.Height;
+                Rectangle picRect = new Rectangle(0, 0, picWidth, picHeight);
                 Bitmap bitmap = new Bitmap(listtp[j].pbox.Image);
-                BitmapData data2 = bitmap.LockBits(rectangle2, ImageLockMode.ReadWrite, bitmap.PixelFormat);
-                IntPtr ptr2 = data2.Scan0;
-                int length = data2.Stride * num14;
+                BitmapData picData = bitmap.LockBits(picRect, ImageLockMode.ReadWrite, bitmap.PixelFormat);
+                int length = picData.Stride * picHeight;
                 byte[] buffer2 = new byte[length];
-                Marshal.Copy(ptr2, buffer2, 0, length);
-                for (int k = 0; k < num14; k++)
+                Marshal.Copy(picData.Scan0, buffer2, 0, length);
+                for (int k = 0; k < picHeight; k++)
                 {
-                    for (int m = 0; m < num13; m++)
+                    for (int m = 0; m < picWidth; m++)
                     {
-                        int index = ((k + num12) * stride) + (4 * (m + num10));
-                        int num17 = (k * data2.Stride) + (4 * m);
+                        int index = ((k + top) * stride) + (4 * (m + left));
+                        int picIndex = (k * picData.Stride) + (4 * m);
                         // Only the gray and alpha bytes are written. A canvas pixel counts as
                         // occupied only when its alpha is exactly 255; any other alpha lets the
                         // picture's pixel overwrite it, unless that pixel is fully transparent.
                         if (buffer[index + 3] == 0xff)
                         {
-                            if ((buffer2[num17 + 3] != 0) && (buffer[index] > buffer2[num17]))
+                            if ((buffer2[picIndex + 3] != 0) && (buffer[index] > buffer2[picIndex]))
                             {
-                                buffer[index] = buffer2[num17];
-                                buffer[index + 3] = buffer2[num17 + 3];
+                                buffer[index] = buffer2[picIndex];
+                                buffer[index + 3] = buffer2[picIndex + 3];
                             }
                         }
-                        else if (buffer2[num17 + 3] != 0)
+                        else if (buffer2[picIndex + 3] != 0)
                         {
-                            buffer[index] = buffer2[num17];
-                            buffer[index + 3] = buffer2[num17 + 3];
+                            buffer[index] = buffer2[picIndex];
+                            buffer[index + 3] = buffer2[picIndex + 3];
                         }
                     }
                 }
-                bitmap.UnlockBits(data2);
+                bitmap.UnlockBits(picData);
                 bitmap.Dispose();
             }
             listx.Clear();
@@ -698,25 +691,24 @@ namespace WindowsFormsApplication1
             lists.Clear();
             // fs picks the scan order: 1 gives zigzag rows, and any other value gives plain
             // left-to-right rows.
-            int num18 = this.fs;
-            if (num18 != 1)
+            if (this.fs != 1)
             {
-                for (int num19 = 0; num19 < height; num19++)
+                for (int y = 0; y < height; y++)
                 {
-                    for (int num20 = 0; num20 < width; num20++)
+                    for (int x = 0; x < width; x++)
                     {
-                        int num21 = (num19 * stride) + (4 * num20);
-                        if (buffer[num21 + 3] != 0)
+                        int offset = (y * stride) + (4 * x);
+                        if (buffer[offset + 3] != 0)
                         {
                             // A dot is recorded for every non-transparent pixel that is not pure
                             // white. Strength is the inverse of gray: black gives 255 and gray 200
                             // gives 55. Coordinates equal panel positions because the canvas
                             // starts at the origin.
-                            if (buffer[num21] != 0xff)
+                            if (buffer[offset] != 0xff)
                             {
-                                listx.Add(num20);
-                                listy.Add(num19);
-                                lists.Add((byte) (0xff - buffer[num21]));
+                                listx.Add(x);
+                                listy.Add(y);
+                                lists.Add((byte) (0xff - buffer[offset]));
                             }
                         }
                     }
@@ -733,28 +725,28 @@ namespace WindowsFormsApplication1
                     {
                         for (int k = 0; k < width; k++)
                         {
-                            int num22 = (i * stride) + (4 * k);
-                            if ((buffer[num22 + 3] != 0) && (buffer[num22] != 0xff))
+                            int offset = (i * stride) + (4 * k);
+                            if ((buffer[offset + 3] != 0) && (buffer[offset] != 0xff))
                             {
                                 listx.Add(k);
                                 listy.Add(i);
-                                lists.Add((byte) (0xff - buffer[num22]));
+                                lists.Add((byte) (0xff - buffer[offset]));
                             }
                         }
                     }
                     else
                     {
-                        int num25 = width - 1;
-                        while (num25 > -1)
+                        int x = width - 1;
+                        while (x > -1)
                         {
-                            int num26 = (i * stride) + (4 * num25);
-                            if ((buffer[num26 + 3] != 0) && (buffer[num26] != 0xff))
+                            int offset = (i * stride) + (4 * x);
+                            if ((buffer[offset + 3] != 0) && (buffer[offset] != 0xff))
                             {
-                                listx.Add(num25);
+                                listx.Add(x);
                                 listy.Add(i);
-                                lists.Add((byte) (0xff - buffer[num26]));
+                                lists.Add((byte) (0xff - buffer[offset]));
                             }
-                            num25--;
+                            x--;
                         }
                     }
                 }
@@ -804,11 +796,11 @@ namespace WindowsFormsApplication1
                             {
                                 if (this.isxzoom)
                                 {
-                                    this.nowtp.zoom = this.lsfloat / ((float) bitmap.Width);
+                                    this.nowtp.zoom = this.lsfloat / bitmap.Width;
                                 }
                                 else
                                 {
-                                    this.nowtp.zoom = this.lsfloat / ((float) bitmap.Height);
+                                    this.nowtp.zoom = this.lsfloat / bitmap.Height;
                                 }
                             }
                             // Target sizes are truncated to whole pixels. A size that truncates to
@@ -834,11 +826,11 @@ namespace WindowsFormsApplication1
                             {
                                 if (this.isxzoom)
                                 {
-                                    this.nowtp.zoom = this.lsfloat / ((float) this.bit.Width);
+                                    this.nowtp.zoom = this.lsfloat / this.bit.Width;
                                 }
                                 else
                                 {
-                                    this.nowtp.zoom = this.lsfloat / ((float) this.bit.Height);
+                                    this.nowtp.zoom = this.lsfloat / this.bit.Height;
                                 }
                             }
                             this.nowtp.pbox.Image = zoomimg(this.bit, (int) (this.bit.Width * this.nowtp.zoom), (int) (this.bit.Height * this.nowtp.zoom));
@@ -973,37 +965,37 @@ namespace WindowsFormsApplication1
                 int height;
                 // Converts both drag corners from screen to panel client coordinates. The size
                 // stays rtwidth by rtheight because the conversion only shifts positions.
-                Point point = this.dSkinPanel1.PointToClient(this.startPoint);
-                Point point2 = this.dSkinPanel1.PointToClient(this.endPoint);
+                Point start = this.dSkinPanel1.PointToClient(this.startPoint);
+                Point end = this.dSkinPanel1.PointToClient(this.endPoint);
                 // Normalizes the drag to a rectangle with a positive size and a top-left origin,
                 // whichever way the mouse moved. Example: dragging from (200,150) to (120,100)
                 // gives rtwidth -80 and rtheight -50, so the origin is the end point (120,100) and
                 // the size is 80 by 50.
                 if ((this.rtheight < 0) && (this.rtwidth < 0))
                 {
-                    x = point2.X;
-                    y = point2.Y;
+                    x = end.X;
+                    y = end.Y;
                     width = -this.rtwidth;
                     height = -this.rtheight;
                 }
                 else if ((this.rtheight < 0) && (this.rtwidth > 0))
                 {
-                    x = point.X;
-                    y = point2.Y;
+                    x = start.X;
+                    y = end.Y;
                     width = this.rtwidth;
                     height = -this.rtheight;
                 }
                 else if ((this.rtheight > 0) && (this.rtwidth < 0))
                 {
-                    x = point2.X;
-                    y = point.Y;
+                    x = end.X;
+                    y = start.Y;
                     width = -this.rtwidth;
                     height = this.rtheight;
                 }
                 else
                 {
-                    x = point.X;
-                    y = point.Y;
+                    x = start.X;
+                    y = start.Y;
                     width = this.rtwidth;
                     height = this.rtheight;
                 }
