@@ -133,7 +133,7 @@ namespace WindowsFormsApplication1
         /// <summary>
         /// Opens the site address built from wz2 with the shell's default handler.
         /// </summary>
-        private void hjkhkToolStripMenuItem_Click(object sender, EventArgs e)
+        private void websiteToolStripMenuItem_Click(object sender, EventArgs e)
         {
             string str1 = "http://" + wz2;
             Process.Start("http://" + wz2);

@@ -136,7 +136,7 @@ namespace WindowsFormsApplication1
             this.notifyIcon1 = new System.Windows.Forms.NotifyIcon(this.components);
             this.notifymenu = new DSkin.Controls.DSkinContextMenuStrip();
             this.neicunmenu = new System.Windows.Forms.ToolStripMenuItem();
-            this.hjkhkToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.websiteToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.downloadmenu = new System.Windows.Forms.ToolStripMenuItem();
             this.reconnectToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.wtupvalue = new DSkin.Controls.DSkinNumericUpDown();
@@ -2623,7 +2623,7 @@ namespace WindowsFormsApplication1
             this.notifymenu.ItemRadiusStyle = DSkin.Common.RoundStyle.All;
             this.notifymenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.neicunmenu,
-            this.hjkhkToolStripMenuItem,
+            this.websiteToolStripMenuItem,
             this.downloadmenu,
             this.reconnectToolStripMenuItem});
             this.notifymenu.ItemSplitter = System.Drawing.Color.FromArgb(((int)(((byte)(60)))), ((int)(((byte)(148)))), ((int)(((byte)(212)))));
@@ -2643,12 +2643,12 @@ namespace WindowsFormsApplication1
             this.neicunmenu.Text = "01MB";
             this.neicunmenu.Click += new System.EventHandler(this.neicunmenu_Click);
             // 
-            // hjkhkToolStripMenuItem
+            // websiteToolStripMenuItem
             // 
-            this.hjkhkToolStripMenuItem.Name = "hjkhkToolStripMenuItem";
-            this.hjkhkToolStripMenuItem.Size = new System.Drawing.Size(156, 24);
-            this.hjkhkToolStripMenuItem.Text = "vendor.example";
-            this.hjkhkToolStripMenuItem.Click += new System.EventHandler(this.hjkhkToolStripMenuItem_Click);
+            this.websiteToolStripMenuItem.Name = "websiteToolStripMenuItem";
+            this.websiteToolStripMenuItem.Size = new System.Drawing.Size(156, 24);
+            this.websiteToolStripMenuItem.Text = "vendor.example";
+            this.websiteToolStripMenuItem.Click += new System.EventHandler(this.websiteToolStripMenuItem_Click);
             // 
             // downloadmenu
             // 

@@ -125,7 +125,7 @@ namespace WindowsFormsApplication1
             Bitmap bitmap = new Bitmap(cropWidth, cropHeight, PixelFormat.Format32bppArgb);
             BitmapData cropData = bitmap.LockBits(cropRect, ImageLockMode.ReadWrite, PixelFormat.Format32bppArgb);
             int length = cropData.Stride * cropHeight;
-            byte[] buffer2 = new byte[length];
+            byte[] cropBytes = new byte[length];
             for (int i = 0; i < cropHeight; i++)
             {
                 for (int j = 0; j < cropWidth; j++)
@@ -137,13 +137,13 @@ namespace WindowsFormsApplication1
                     int dstIndex = (i * cropData.Stride) + (4 * j);
                     // The one gray byte is written to B, G and R so the result is a true gray
                     // image, and alpha is carried over unchanged.
-                    buffer2[dstIndex] = lx[srcIndex];
-                    buffer2[dstIndex + 1] = lx[srcIndex];
-                    buffer2[dstIndex + 2] = lx[srcIndex];
-                    buffer2[dstIndex + 3] = lx[srcIndex + 3];
+                    cropBytes[dstIndex] = lx[srcIndex];
+                    cropBytes[dstIndex + 1] = lx[srcIndex];
+                    cropBytes[dstIndex + 2] = lx[srcIndex];
+                    cropBytes[dstIndex + 3] = lx[srcIndex + 3];
                 }
             }
-            Marshal.Copy(buffer2, 0, cropData.Scan0, length);
+            Marshal.Copy(cropBytes, 0, cropData.Scan0, length);
             srcbit.UnlockBits(bmpData);
             bitmap.UnlockBits(cropData);
             return bitmap;
@@ -309,7 +309,7 @@ namespace WindowsFormsApplication1
             Bitmap bitmap = new Bitmap(cropWidth, cropHeight, PixelFormat.Format32bppArgb);
             BitmapData cropData = bitmap.LockBits(cropRect, ImageLockMode.ReadWrite, PixelFormat.Format32bppArgb);
             int length = cropData.Stride * cropHeight;
-            byte[] buffer2 = new byte[length];
+            byte[] cropBytes = new byte[length];
             for (int i = 0; i < cropHeight; i++)
             {
                 for (int j = 0; j < cropWidth; j++)
@@ -318,13 +318,13 @@ namespace WindowsFormsApplication1
                     int dstIndex = (i * cropData.Stride) + (4 * j);
                     // The gray from the source's first byte goes to all three color channels, and
                     // alpha is copied as it is.
-                    buffer2[dstIndex] = buffer[srcIndex];
-                    buffer2[dstIndex + 1] = buffer[srcIndex];
-                    buffer2[dstIndex + 2] = buffer[srcIndex];
-                    buffer2[dstIndex + 3] = buffer[srcIndex + 3];
+                    cropBytes[dstIndex] = buffer[srcIndex];
+                    cropBytes[dstIndex + 1] = buffer[srcIndex];
+                    cropBytes[dstIndex + 2] = buffer[srcIndex];
+                    cropBytes[dstIndex + 3] = buffer[srcIndex + 3];
                 }
             }
-            Marshal.Copy(buffer2, 0, cropData.Scan0, length);
+            Marshal.Copy(cropBytes, 0, cropData.Scan0, length);
             srcbit.UnlockBits(bmpData);
             bitmap.UnlockBits(cropData);
             return bitmap;
@@ -479,8 +479,8 @@ namespace WindowsFormsApplication1
                 Bitmap bitmap = new Bitmap(listtp[j].pbox.Image);
                 BitmapData picData = bitmap.LockBits(picRect, ImageLockMode.ReadWrite, bitmap.PixelFormat);
                 int length = picData.Stride * picHeight;
-                byte[] buffer2 = new byte[length];
-                Marshal.Copy(picData.Scan0, buffer2, 0, length);
+                byte[] picBytes = new byte[length];
+                Marshal.Copy(picData.Scan0, picBytes, 0, length);
                 for (int k = 0; k < picHeight; k++)
                 {
                     for (int m = 0; m < picWidth; m++)
@@ -493,20 +493,20 @@ namespace WindowsFormsApplication1
                         // whatever its alpha.
                         if (buffer[canvasIndex + 3] != 0)
                         {
-                            if ((buffer2[picIndex + 3] != 0) && (buffer[canvasIndex] > buffer2[picIndex]))
+                            if ((picBytes[picIndex + 3] != 0) && (buffer[canvasIndex] > picBytes[picIndex]))
                             {
-                                buffer[canvasIndex] = buffer2[picIndex];
-                                buffer[canvasIndex + 1] = buffer2[picIndex];
-                                buffer[canvasIndex + 2] = buffer2[picIndex];
-                                buffer[canvasIndex + 3] = buffer2[picIndex + 3];
+                                buffer[canvasIndex] = picBytes[picIndex];
+                                buffer[canvasIndex + 1] = picBytes[picIndex];
+                                buffer[canvasIndex + 2] = picBytes[picIndex];
+                                buffer[canvasIndex + 3] = picBytes[picIndex + 3];
                             }
                         }
                         else
                         {
-                            buffer[canvasIndex] = buffer2[picIndex];
-                            buffer[canvasIndex + 1] = buffer2[picIndex];
-                            buffer[canvasIndex + 2] = buffer2[picIndex];
-                            buffer[canvasIndex + 3] = buffer2[picIndex + 3];
+                            buffer[canvasIndex] = picBytes[picIndex];
+                            buffer[canvasIndex + 1] = picBytes[picIndex];
+                            buffer[canvasIndex + 2] = picBytes[picIndex];
+                            buffer[canvasIndex + 3] = picBytes[picIndex + 3];
                         }
                     }
                 }
@@ -564,8 +564,8 @@ namespace WindowsFormsApplication1
                 Bitmap bitmap = new Bitmap(listtp[j].pbox.Image);
                 BitmapData picData = bitmap.LockBits(picRect, ImageLockMode.ReadWrite, bitmap.PixelFormat);
                 int length = picData.Stride * picHeight;
-                byte[] buffer2 = new byte[length];
-                Marshal.Copy(picData.Scan0, buffer2, 0, length);
+                byte[] picBytes = new byte[length];
+                Marshal.Copy(picData.Scan0, picBytes, 0, length);
                 for (int k = 0; k < picHeight; k++)
                 {
                     for (int m = 0; m < picWidth; m++)
@@ -574,20 +574,20 @@ namespace WindowsFormsApplication1
                         int picIndex = (k * picData.Stride) + (4 * m);
                         if (buffer[canvasIndex + 3] != 0)
                         {
-                            if ((buffer2[picIndex + 3] != 0) && (buffer[canvasIndex] > buffer2[picIndex]))
+                            if ((picBytes[picIndex + 3] != 0) && (buffer[canvasIndex] > picBytes[picIndex]))
                             {
-                                buffer[canvasIndex] = buffer2[picIndex];
-                                buffer[canvasIndex + 1] = buffer2[picIndex];
-                                buffer[canvasIndex + 2] = buffer2[picIndex];
-                                buffer[canvasIndex + 3] = buffer2[picIndex + 3];
+                                buffer[canvasIndex] = picBytes[picIndex];
+                                buffer[canvasIndex + 1] = picBytes[picIndex];
+                                buffer[canvasIndex + 2] = picBytes[picIndex];
+                                buffer[canvasIndex + 3] = picBytes[picIndex + 3];
                             }
                         }
                         else
                         {
-                            buffer[canvasIndex] = buffer2[picIndex];
-                            buffer[canvasIndex + 1] = buffer2[picIndex];
-                            buffer[canvasIndex + 2] = buffer2[picIndex];
-                            buffer[canvasIndex + 3] = buffer2[picIndex + 3];
+                            buffer[canvasIndex] = picBytes[picIndex];
+                            buffer[canvasIndex + 1] = picBytes[picIndex];
+                            buffer[canvasIndex + 2] = picBytes[picIndex];
+                            buffer[canvasIndex + 3] = picBytes[picIndex + 3];
                         }
                     }
                 }
@@ -657,8 +657,8 @@ namespace WindowsFormsApplication1
                 Bitmap bitmap = new Bitmap(listtp[j].pbox.Image);
                 BitmapData picData = bitmap.LockBits(picRect, ImageLockMode.ReadWrite, bitmap.PixelFormat);
                 int length = picData.Stride * picHeight;
-                byte[] buffer2 = new byte[length];
-                Marshal.Copy(picData.Scan0, buffer2, 0, length);
+                byte[] picBytes = new byte[length];
+                Marshal.Copy(picData.Scan0, picBytes, 0, length);
                 for (int k = 0; k < picHeight; k++)
                 {
                     for (int m = 0; m < picWidth; m++)
@@ -670,16 +670,16 @@ namespace WindowsFormsApplication1
                         // picture's pixel overwrite it, unless that pixel is fully transparent.
                         if (buffer[index + 3] == 0xff)
                         {
-                            if ((buffer2[picIndex + 3] != 0) && (buffer[index] > buffer2[picIndex]))
+                            if ((picBytes[picIndex + 3] != 0) && (buffer[index] > picBytes[picIndex]))
                             {
-                                buffer[index] = buffer2[picIndex];
-                                buffer[index + 3] = buffer2[picIndex + 3];
+                                buffer[index] = picBytes[picIndex];
+                                buffer[index + 3] = picBytes[picIndex + 3];
                             }
                         }
-                        else if (buffer2[picIndex + 3] != 0)
+                        else if (picBytes[picIndex + 3] != 0)
                         {
-                            buffer[index] = buffer2[picIndex];
-                            buffer[index + 3] = buffer2[picIndex + 3];
+                            buffer[index] = picBytes[picIndex];
+                            buffer[index + 3] = picBytes[picIndex + 3];
                         }
                     }
                 }

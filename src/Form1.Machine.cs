@@ -193,14 +193,14 @@ namespace WindowsFormsApplication1
             zhuform.Icon = Resources.disconnect_64px_1131137_easyicon_net;
             while (true)
             {
-                foreach (string text in SerialPort.GetPortNames())
+                foreach (string port in SerialPort.GetPortNames())
                 {
                     serialPort1.BaudRate = 38400;
                     // While a job runs, the port is neither reopened nor probed, because openck
                     // closes serialPort1 first and would cut off the job's connection.
                     if (!isdking)
                     {
-                        openck(text);
+                        openck(port);
                     }
                     if (!isdking)
                     {
@@ -228,12 +228,12 @@ namespace WindowsFormsApplication1
                 // Waits 170 ms before the sweep at the second baud rate, and again before the
                 // whole cycle repeats.
                 Thread.Sleep(170);
-                foreach (string text2 in SerialPort.GetPortNames())
+                foreach (string port in SerialPort.GetPortNames())
                 {
                     serialPort1.BaudRate = 19200;
                     if (!isdking)
                     {
-                        openck(text2);
+                        openck(port);
                     }
                     if (!isdking)
                     {
@@ -1138,8 +1138,8 @@ namespace WindowsFormsApplication1
         }
 
         /// <summary>
-        /// Derives the rotary step values. num starts at 360 / stepangler and is doubled together
-        /// with xifen until zc / num drops below 0.005, or until xifen reaches 128, as one more
+        /// Derives the rotary step values. steps starts at 360 / stepangler and is doubled together
+        /// with xifen until zc / steps drops below 0.005, or until xifen reaches 128, as one more
         /// doubling would overflow the byte and leave 128 / xifen dividing by 0. For example,
         /// stepangler 1.8 and zc 60 give 0.3, 0.15 and so on down to 0.0046875, leaving xifen 64
         /// and stepmmr 0.0046875. Then pointmm 0.1 gives pointduanr = round(21.33) = 21, and
@@ -1147,18 +1147,17 @@ namespace WindowsFormsApplication1
         /// </summary>
         public void upr()
         {
-            float num = 360f;
-            num /= stepangler;
+            float steps = 360f / stepangler;
             xifen = 1;
-            for (int num2 = 1; num2 < 9; num2++)
+            for (int i = 1; i < 9; i++)
             {
-                stepmmr = zc / num;
+                stepmmr = zc / steps;
                 if (stepmmr < 0.005f || xifen == 128)
                 {
                     break;
                 }
                 xifen = (byte)(xifen * 2);
-                num *= 2f;
+                steps *= 2f;
             }
             pointduanr = (byte)Math.Round(pointmm / stepmmr);
             stepmmr1daoshu = 1f / stepmmr;

@@ -105,7 +105,7 @@ namespace WindowsFormsApplication1
 		private long neicun;
 
 		/// <summary>
-		/// The selected item; pboxdowm and openupnowtp set it, and uptpsetting copies its values
+		/// The selected item; pboxdown and openupnowtp set it, and uptpsetting copies its values
 		/// into the controls.
 		/// </summary>
 		public tp nowtp;
@@ -582,7 +582,7 @@ namespace WindowsFormsApplication1
 
 		private DSkinButton boardbutton;
 
-		private ToolStripMenuItem hjkhkToolStripMenuItem;
+		private ToolStripMenuItem websiteToolStripMenuItem;
 
 		private DSkinRadioButton gcodeRadioButton2;
 
@@ -1093,7 +1093,7 @@ namespace WindowsFormsApplication1
 		/// Mouse-down on an item: left or right selects it and starts a drag, middle starts a
 		/// selection frame at the cursor.
 		/// </summary>
-		public void pboxdowm(object sender, MouseEventArgs e)
+		public void pboxdown(object sender, MouseEventArgs e)
 		{
 			if (e.Button == MouseButtons.Left || e.Button == MouseButtons.Right)
 			{
@@ -1176,10 +1176,10 @@ namespace WindowsFormsApplication1
 				sebool = false;
 				// Pixel size becomes the displayed size through pointmm: a 120 px tall box shows
 				// 120 * 0.075 = 9.
-				withnumeri.Value = (decimal)((float)nowtp.pbox.Width * pointmm);
+				withnumeri.Value = (decimal)(nowtp.pbox.Width * pointmm);
 				sebool = true;
 				sebool = false;
-				heightNumericUpDown1.Value = (decimal)((float)nowtp.pbox.Height * pointmm);
+				heightNumericUpDown1.Value = (decimal)(nowtp.pbox.Height * pointmm);
 				sebool = true;
 				sebool = false;
 				addblackvalue.Value = (decimal)nowtp.blackvalue;
@@ -1292,8 +1292,8 @@ namespace WindowsFormsApplication1
 			{
 				return;
 			}
-			int num = 0;
-			int num2 = 0;
+			int right = 0;
+			int bottom = 0;
 			// Reset each call so the bounds come only from the current boxes; right and bottom
 			// edges are inclusive (X + Width - 1).
 			minx = 2500;
@@ -1302,15 +1302,15 @@ namespace WindowsFormsApplication1
 			maxy = 0;
 			for (int i = 0; i < listtp.Count; i++)
 			{
-				num = listtp[i].pbox.Location.X + listtp[i].pbox.Width - 1;
-				num2 = listtp[i].pbox.Location.Y + listtp[i].pbox.Height - 1;
-				if (num > maxx)
+				right = listtp[i].pbox.Location.X + listtp[i].pbox.Width - 1;
+				bottom = listtp[i].pbox.Location.Y + listtp[i].pbox.Height - 1;
+				if (right > maxx)
 				{
-					maxx = num;
+					maxx = right;
 				}
-				if (num2 > maxy)
+				if (bottom > maxy)
 				{
-					maxy = num2;
+					maxy = bottom;
 				}
 				if (listtp[i].pbox.Location.X < minx)
 				{
@@ -1324,8 +1324,8 @@ namespace WindowsFormsApplication1
 			// Centre of the bounds, using integer division: boxes at (10,20) size 100x50 and
 			// (200,5) size 40x40 give minx 10, maxx 239, miny 5, maxy 69, so the centre is
 			// (124,37).
-			int num3 = (minx + maxx) / 2;
-			int num4 = (miny + maxy) / 2;
+			int centrex = (minx + maxx) / 2;
+			int centrey = (miny + maxy) / 2;
 			// Using the example above, pxylx 0 gives (10,5), 4 gives (124,37) and 8 gives
 			// (239,69).
 			switch (pxylx)
@@ -1335,7 +1335,7 @@ namespace WindowsFormsApplication1
 				py = miny;
 				break;
 			case 1:
-				px = num3;
+				px = centrex;
 				py = miny;
 				break;
 			case 2:
@@ -1344,22 +1344,22 @@ namespace WindowsFormsApplication1
 				break;
 			case 3:
 				px = minx;
-				py = num4;
+				py = centrey;
 				break;
 			case 4:
-				px = num3;
-				py = num4;
+				px = centrex;
+				py = centrey;
 				break;
 			case 5:
 				px = maxx;
-				py = num4;
+				py = centrey;
 				break;
 			case 6:
 				px = minx;
 				py = maxy;
 				break;
 			case 7:
-				px = num3;
+				px = centrex;
 				py = maxy;
 				break;
 			case 8:
@@ -1375,8 +1375,8 @@ namespace WindowsFormsApplication1
 			// the panel edge, and both are brought in front of the item boxes.
 			xline.Location = new Point(px, 0);
 			yline.Location = new Point(0, py);
-			xline.Size = new Size(1, maxy + py + num);
-			yline.Size = new Size(maxx + px + num2, 1);
+			xline.Size = new Size(1, maxy + py + right);
+			yline.Size = new Size(maxx + px + bottom, 1);
 			xline.BringToFront();
 			yline.BringToFront();
 		}

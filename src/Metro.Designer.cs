@@ -602,8 +602,8 @@ namespace WindowsFormsApplication1
             this.Radius = 10;
             this.Text = "Picture library";
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
-            this.Load += new System.EventHandler(this.Form3_Load);
-            this.SizeChanged += new System.EventHandler(this.Metro_SizeChanged_1);
+            this.Load += new System.EventHandler(this.Metro_Load);
+            this.SizeChanged += new System.EventHandler(this.Metro_SizeChanged);
             ((System.ComponentModel.ISupportInitialize)(this.MetroList)).EndInit();
             this.zhupanel.ResumeLayout(false);
             this.ResumeLayout(false);

@@ -27,7 +27,7 @@ namespace WindowsFormsApplication1
         private bool kaiqi = false; //定义一个布尔型kaiqi（开启），初值为false
 
 
-        private void Form3_Load(object sender, EventArgs e)
+        private void Metro_Load(object sender, EventArgs e)
         {
             
             
@@ -238,7 +238,7 @@ namespace WindowsFormsApplication1
         /// The list tracks the window size with a 100-pixel margin on each axis, for example 1023
         /// by 644 gives 923 by 544.
         /// </summary>
-        private void Metro_SizeChanged_1(object sender, EventArgs e)////当窗体大小改变时，执行该段程序
+        private void Metro_SizeChanged(object sender, EventArgs e)////当窗体大小改变时，执行该段程序
         {
             //使DSkinListbox的视口跟随改变
             this.MetroList.Size = new Size(this.Width - 100, this.Height - 100);
@@ -353,7 +353,7 @@ namespace WindowsFormsApplication1
         }
 
         /// <summary>
-        /// Keeps sckhide equal to the checkbox, so the choice is reloaded by Form3_Load.
+        /// Keeps sckhide equal to the checkbox, so the choice is reloaded by Metro_Load.
         /// </summary>
         private void hidecheckbox_CheckedChanged(object sender, EventArgs e)
         {

@@ -875,7 +875,7 @@ namespace WindowsFormsApplication1
         /// Keeps the preview panel, label1 and the settings button tied to the right edge, using
         /// fixed pixel offsets from the form size.
         /// </summary>
-        private void Form1_SizeChanged(object sender, EventArgs e)
+        private void gform_SizeChanged(object sender, EventArgs e)
         {
             dSkinPanel2.Size = new Size(Size.Width - 435, Size.Height - 35);
             label1.Location = new Point(this.Size.Width - 201, 5);
@@ -949,7 +949,7 @@ namespace WindowsFormsApplication1
         }
 
 
-        private void Form1_MouseUp(object sender, MouseEventArgs e)
+        private void gform_MouseUp(object sender, MouseEventArgs e)
         {
             label1.Focus();
         }
@@ -1022,7 +1022,7 @@ namespace WindowsFormsApplication1
             findpo();
         }
 
-        private void Form1_DragEnter(object sender, DragEventArgs e)
+        private void gform_DragEnter(object sender, DragEventArgs e)
         {
             // Only file drops get an effect, so only files can be dropped on the form.
             if (!e.Data.GetDataPresent(DataFormats.FileDrop))
@@ -1034,7 +1034,7 @@ namespace WindowsFormsApplication1
         /// Loads the first dropped file the same way as the dialog, except that rotate90, isflipx
         /// and isflipy keep their current values.
         /// </summary>
-        private void Form1_DragDrop(object sender, DragEventArgs e)
+        private void gform_DragDrop(object sender, DragEventArgs e)
         {
             string[] data = (string[])e.Data.GetData(DataFormats.FileDrop, false);
             if (data.Length <= 0)
@@ -1128,7 +1128,7 @@ namespace WindowsFormsApplication1
             System.Diagnostics.Process.Start(fileName);
         }
 
-        private void hjkhkToolStripMenuItem_Click(object sender, EventArgs e)
+        private void websiteToolStripMenuItem_Click(object sender, EventArgs e)
         {
             System.Diagnostics.Process.Start("http://" + wz2);
         }
@@ -1167,11 +1167,11 @@ namespace WindowsFormsApplication1
                 string[] portNames1 = System.IO.Ports.SerialPort.GetPortNames();
                 for (int index = 0; index < portNames1.Length; ++index)
                 {
-                    string str = portNames1[index];
+                    string port = portNames1[index];
                     serialPort1.BaudRate = 38400;
                     // While a job runs, the search neither reopens the port nor sends challenges.
                     if (!isdking)
-                        openck(str);
+                        openck(port);
                     if (!isdking)
                         ckcheckfs();
                     Thread.Sleep(30);
@@ -1181,7 +1181,7 @@ namespace WindowsFormsApplication1
                             ckb = (byte)serialPort1.ReadByte();
                     }
                     // The last byte read must equal the challenge ckjc XORed with ckjcmi.
-                    if ((int)ckb == ((int)ckjc ^ (int)ckjcmi))
+                    if (ckb == (ckjc ^ ckjcmi))
                     {
                         ckisok = true;
                         break;
@@ -1197,10 +1197,10 @@ namespace WindowsFormsApplication1
                 string[] portNames2 = System.IO.Ports.SerialPort.GetPortNames();
                 for (int index = 0; index < portNames2.Length; ++index)
                 {
-                    string str = portNames2[index];
+                    string port = portNames2[index];
                     serialPort1.BaudRate = 19200;
                     if (!isdking)
-                        openck(str);
+                        openck(port);
                     if (!isdking)
                         ckcheckfs();
                     Thread.Sleep(30);
@@ -1209,7 +1209,7 @@ namespace WindowsFormsApplication1
                         while (serialPort1.BytesToRead > 0)
                             ckb = (byte)serialPort1.ReadByte();
                     }
-                    if ((int)ckb == ((int)ckjc ^ (int)ckjcmi))
+                    if (ckb == (ckjc ^ ckjcmi))
                     {
                         ckisok = true;
                         break;

@@ -43,8 +43,8 @@ namespace WindowsFormsApplication1
 						// Worked example: boardspeed 96 gives 9600/96 = 100, and with xifen 16 and
 						// stepangler 1.8, 17.778/16*1.8 ≈ 2.0, times 100 gives lsboardspeedr 200.
 						lsboardspeed = (int)(9600f / Form1.zhuform.boardspeed);
-						lsboardspeedfloat = 17.778f / (float)Form1.zhuform.xifen * (float)Form1.zhuform.stepangler;
-						lsboardspeedfloat *= (float)lsboardspeed;
+						lsboardspeedfloat = 17.778f / Form1.zhuform.xifen * Form1.zhuform.stepangler;
+						lsboardspeedfloat *= lsboardspeed;
 						lsboardspeedr = (int)Math.Round(lsboardspeedfloat);
 						// Both speeds are clamped to a minimum of 20.
 						if (lsboardspeed < 20)

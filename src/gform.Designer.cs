@@ -81,7 +81,7 @@ namespace WindowsFormsApplication1
             this.notifyIcon1 = new System.Windows.Forms.NotifyIcon(this.components);
             this.notifymenu = new DSkin.Controls.DSkinContextMenuStrip();
             this.neicunmenu = new System.Windows.Forms.ToolStripMenuItem();
-            this.hjkhkToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.websiteToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.downloadmenu = new System.Windows.Forms.ToolStripMenuItem();
             this.reconnectToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.wtupvalue = new DSkin.Controls.DSkinNumericUpDown();
@@ -708,7 +708,7 @@ namespace WindowsFormsApplication1
             this.dSkinPanel4.Size = new System.Drawing.Size(410, 173);
             this.dSkinPanel4.TabIndex = 29;
             this.dSkinPanel4.Text = "dSkinPanel4";
-            this.dSkinPanel4.MouseUp += new System.Windows.Forms.MouseEventHandler(this.Form1_MouseUp);
+            this.dSkinPanel4.MouseUp += new System.Windows.Forms.MouseEventHandler(this.gform_MouseUp);
             // 
             // motorshifang
             // 
@@ -1515,7 +1515,7 @@ namespace WindowsFormsApplication1
             this.notifymenu.ItemRadiusStyle = DSkin.Common.RoundStyle.All;
             this.notifymenu.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.neicunmenu,
-            this.hjkhkToolStripMenuItem,
+            this.websiteToolStripMenuItem,
             this.downloadmenu,
             this.reconnectToolStripMenuItem});
             this.notifymenu.ItemSplitter = System.Drawing.Color.FromArgb(((int)(((byte)(60)))), ((int)(((byte)(148)))), ((int)(((byte)(212)))));
@@ -1535,12 +1535,12 @@ namespace WindowsFormsApplication1
             this.neicunmenu.Text = "01MB";
             this.neicunmenu.Click += new System.EventHandler(this.neicunmenu_Click);
             // 
-            // hjkhkToolStripMenuItem
+            // websiteToolStripMenuItem
             // 
-            this.hjkhkToolStripMenuItem.Name = "hjkhkToolStripMenuItem";
-            this.hjkhkToolStripMenuItem.Size = new System.Drawing.Size(156, 24);
-            this.hjkhkToolStripMenuItem.Text = "vendor.example";
-            this.hjkhkToolStripMenuItem.Click += new System.EventHandler(this.hjkhkToolStripMenuItem_Click);
+            this.websiteToolStripMenuItem.Name = "websiteToolStripMenuItem";
+            this.websiteToolStripMenuItem.Size = new System.Drawing.Size(156, 24);
+            this.websiteToolStripMenuItem.Text = "vendor.example";
+            this.websiteToolStripMenuItem.Click += new System.EventHandler(this.websiteToolStripMenuItem_Click);
             // 
             // downloadmenu
             // 
@@ -2274,13 +2274,13 @@ namespace WindowsFormsApplication1
             this.Name = "gform";
             this.Radius = 10;
             this.Text = "misaza";
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.Form1_FormClosed);
-            this.Load += new System.EventHandler(this.Form1_Load);
-            this.SizeChanged += new System.EventHandler(this.Form1_SizeChanged);
-            this.DragDrop += new System.Windows.Forms.DragEventHandler(this.Form1_DragDrop);
-            this.DragEnter += new System.Windows.Forms.DragEventHandler(this.Form1_DragEnter);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.gform_FormClosed);
+            this.Load += new System.EventHandler(this.gform_Load);
+            this.SizeChanged += new System.EventHandler(this.gform_SizeChanged);
+            this.DragDrop += new System.Windows.Forms.DragEventHandler(this.gform_DragDrop);
+            this.DragEnter += new System.Windows.Forms.DragEventHandler(this.gform_DragEnter);
             this.KeyUp += new System.Windows.Forms.KeyEventHandler(this.gform_KeyUp);
-            this.MouseUp += new System.Windows.Forms.MouseEventHandler(this.Form1_MouseUp);
+            this.MouseUp += new System.Windows.Forms.MouseEventHandler(this.gform_MouseUp);
             this.dSkinPanel2.ResumeLayout(false);
             this.dSkinPanel1.ResumeLayout(false);
             this.dSkinPanel4.ResumeLayout(false);

@@ -198,7 +198,7 @@ namespace WindowsFormsApplication1
 			{
 				xc = System.Math.Abs(liy[0].x - px * pointduan);
 				yc = System.Math.Abs(liy[0].y - py * pointduan);
-				p = (double)(xc * xc + yc * yc);
+				p = xc * xc + yc * yc;
 				// L is the Euclidean segment length, truncated to an integer. For example, xc 300
 				// and yc 400 give 500.
 				L = (int)System.Math.Sqrt(p);
@@ -251,7 +251,7 @@ namespace WindowsFormsApplication1
 			{
 				xc = System.Math.Abs(liy[lsint].x - liy[lsint - 1].x);
 				yc = System.Math.Abs(liy[lsint].y - liy[lsint - 1].y);
-				p = (double)(xc * xc + yc * yc);
+				p = xc * xc + yc * yc;
 				L = (int)System.Math.Sqrt(p);
 				if (Form1.zhuform.fx == 1 || Form1.zhuform.fx == 3)
 				{
@@ -316,7 +316,7 @@ namespace WindowsFormsApplication1
 			{
 				xc = System.Math.Abs(lic[0].x - px * pointduan);
 				yc = System.Math.Abs(lic[0].y - py * pointduan);
-				p = (double)(xc * xc + yc * yc);
+				p = xc * xc + yc * yc;
 				L = (int)System.Math.Sqrt(p);
 				if (Form1.zhuform.fx == 1 || Form1.zhuform.fx == 3)
 				{
@@ -363,7 +363,7 @@ namespace WindowsFormsApplication1
 			{
 				xc = System.Math.Abs(lic[lsint].x - lic[lsint - 1].x);
 				yc = System.Math.Abs(lic[lsint].y - lic[lsint - 1].y);
-				p = (double)(xc * xc + yc * yc);
+				p = xc * xc + yc * yc;
 				L = (int)System.Math.Sqrt(p);
 				if (Form1.zhuform.fx == 1 || Form1.zhuform.fx == 3)
 				{
@@ -1258,7 +1258,7 @@ namespace WindowsFormsApplication1
 		private void saotimeupvalue_ValueChanged(object sender, System.EventArgs e)
 		{
 			// V, the divisor of segment time and axis speed, is the speed box value scaled by fd.
-			V = (int)((double)cspeednum.Value * (double)fd);
+			V = (int)((double)cspeednum.Value * fd);
 		}
 
 		private void updata_Tick(object sender, System.EventArgs e)

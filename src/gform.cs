@@ -400,7 +400,7 @@ namespace WindowsFormsApplication1
         public byte ckb = 0xde;
 
         /// <summary>
-        /// Form1_Load XORs each character of this with 38211 to fill wz2, one output character per
+        /// gform_Load XORs each character of this with 38211 to fill wz2, one output character per
         /// input character.
         /// </summary>
         private string wz = "锫锩锨镭锫锨";
@@ -574,7 +574,7 @@ namespace WindowsFormsApplication1
         private DSkin.Controls.DSkinPictureBox cutspeedpic;
         public DSkin.Controls.DSkinRadioButton gcodeRadioButton2;
         public System.Windows.Forms.NotifyIcon notifyIcon1;
-        private System.Windows.Forms.ToolStripMenuItem hjkhkToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem websiteToolStripMenuItem;
         private DSkin.Controls.DSkinButton rotatebutton;
         private DSkin.Controls.DSkinButton flipzy;
         private DSkin.Controls.DSkinButton flipsx;
@@ -615,7 +615,7 @@ namespace WindowsFormsApplication1
             // The form gets key events before the focused child control, so arrow and other keys
             // reach the form's handlers even when a numeric box has focus.
             this.KeyPreview = true;
-            // Lets dropped files reach Form1_DragEnter and Form1_DragDrop.
+            // Lets dropped files reach gform_DragEnter and gform_DragDrop.
             this.AllowDrop = true;
         }
 
@@ -623,13 +623,13 @@ namespace WindowsFormsApplication1
         /// Order matters: stored settings go into the controls first, then the background thread
         /// starts, then the built-in gstring is parsed at zoom 1 and previewed.
         /// </summary>
-        private void Form1_Load(object sender, EventArgs e)
+        private void gform_Load(object sender, EventArgs e)
         {
             // Settings are restored before gcode runs, so repeatnum, strongupvalue and the rest
             // already hold their saved values when anything reads them.
             read();
 
-            // startcheckck runs on its own thread; Process.Kill in Form1_FormClosed ends it
+            // startcheckck runs on its own thread; Process.Kill in gform_FormClosed ends it
             // together with the process.
             thread = new Thread(startcheckck);
             thread.Start();
@@ -674,7 +674,7 @@ namespace WindowsFormsApplication1
         /// <summary>
         /// 退出，
         /// </summary>
-        private void Form1_FormClosed(object sender, FormClosedEventArgs e)
+        private void gform_FormClosed(object sender, FormClosedEventArgs e)
         {
             // The tray icon is disposed first so it does not linger in the notification area after
             // Kill.
@@ -1247,8 +1247,8 @@ namespace WindowsFormsApplication1
                 bit.Dispose();
 
                 //绘制之后要计算尺寸
-                withnumeri.Value = (decimal)((float)maxx / (float)fd);
-                heightnum.Value = (decimal)((float)maxy / (float)fd);
+                withnumeri.Value = (decimal)((float)maxx / fd);
+                heightnum.Value = (decimal)((float)maxy / fd);
                 // The crosshair lines are raised again so the new image does not hide them.
                 xline.BringToFront();
                 yline.BringToFront();

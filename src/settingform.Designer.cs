@@ -80,7 +80,7 @@ namespace WindowsFormsApplication1
 			base.Icon = WindowsFormsApplication1.Properties.Resources.setting_64px_26740_easyicon_net;
 		}
 
-		private void Form2_Load(object sender, EventArgs e)
+		private void settingform_Load(object sender, EventArgs e)
 		{
 			float num = (float)(255 - Form1.zhuform.boardstrong);
 			num = num * 100f / 255f;
@@ -103,7 +103,7 @@ namespace WindowsFormsApplication1
 			Form1.zhuform.setting.Hide();
 		}
 
-		private void Form2_FormClosed(object sender, FormClosedEventArgs e)
+		private void settingform_FormClosed(object sender, FormClosedEventArgs e)
 		{
 		}
 
@@ -899,8 +899,8 @@ namespace WindowsFormsApplication1
 			this.Radius = 5;
 			base.ShowSystemButtons = false;
 			this.Text = "setting";
-			base.FormClosed += this.Form2_FormClosed;
-			base.Load += this.Form2_Load;
+			base.FormClosed += this.settingform_FormClosed;
+			base.Load += this.settingform_Load;
 			((ISupportInitialize)this.zoommComboBox.InnerListBox).EndInit();
 			((ISupportInitialize)this.rotatemComboBox.InnerListBox).EndInit();
 			((ISupportInitialize)this.textmComboBox.InnerListBox).EndInit();

@@ -52,7 +52,7 @@ namespace WindowsFormsApplication1
 			pbox.SizeMode = PictureBoxSizeMode.AutoSize;
 			pbox.BackColor = Color.Transparent;
 			pbox.Borders.AllColor = Color.Red;
-			pbox.MouseDown += form.pboxdowm;
+			pbox.MouseDown += form.pboxdown;
 			pbox.MouseMove += form.pbomove;
 			pbox.MouseUp += form.pboup;
 			pbox.MouseDoubleClick += form.pbodc;

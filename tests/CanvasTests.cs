@@ -81,7 +81,7 @@ namespace WindowsFormsApplication1.Tests
 			ui.run(() =>
 			{
 				Cursor.Position = panel.PointToScreen(new Point(5, 5));
-				form.pboxdowm(first.pbox, new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
+				form.pboxdown(first.pbox, new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
 				Cursor.Position = panel.PointToScreen(new Point(105, 55));
 				form.pbomove(first.pbox, new MouseEventArgs(MouseButtons.Left, 1, 105, 55, 0));
 				form.pboup(first.pbox, new MouseEventArgs(MouseButtons.Left, 1, 105, 55, 0));
@@ -234,7 +234,7 @@ namespace WindowsFormsApplication1.Tests
 			ui.run(() =>
 			{
 				Cursor.Position = panel.PointToScreen(from);
-				form.pboxdowm(on.pbox, middle);
+				form.pboxdown(on.pbox, middle);
 				if (to != null)
 				{
 					Cursor.Position = panel.PointToScreen(to.Value);

@@ -24,7 +24,7 @@ namespace WindowsFormsApplication1.Tests
 					form.write();
 				});
 				Assert.Equal(0, form.boardstrong);
-				ui.call(setting, "Form2_Load", setting, System.EventArgs.Empty);
+				ui.call(setting, "settingform_Load", setting, System.EventArgs.Empty);
 				Assert.Equal(100m, ui.run(() => ui.get<DSkinNumericUpDown>(setting, "boardstrongnum").Value));
 				Assert.Equal(release.Checked, form.isshifang);
 				Assert.Equal(3000, form.chongfatimejiange);

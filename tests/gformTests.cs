@@ -45,7 +45,7 @@ namespace WindowsFormsApplication1.Tests
 			string path = Path.Combine(Path.GetTempPath(), "test.nc");
 			File.WriteAllText(path, gcode);
 			DataObject data = new DataObject(DataFormats.FileDrop, new[] { path });
-			return ui.answer(() => ui.call(g, "Form1_DragDrop", g, new DragEventArgs(data, 0, 0, 0, DragDropEffects.All, DragDropEffects.All)));
+			return ui.answer(() => ui.call(g, "gform_DragDrop", g, new DragEventArgs(data, 0, 0, 0, DragDropEffects.All, DragDropEffects.All)));
 		}
 
 		private static decimal size(gform g, string box)
