@@ -745,7 +745,7 @@ namespace WindowsFormsApplication1
         {
             // The clicked button's text must parse as an integer; Convert.ToInt32 throws
             // FormatException otherwise.
-            pxylx = Convert.ToInt32(((DSkin.DirectUI.DuiButton)(DSkin.DirectUI.DuiButton)sender).Text);
+            pxylx = Convert.ToInt32(((DSkin.DirectUI.DuiButton)sender).Text);
             findpo();
         }
         //对齐

@@ -1203,7 +1203,7 @@ namespace WindowsFormsApplication1
 				// Location is cursor position minus grab offset: with a grab at (30,10) and the
 				// cursor at (230,110) in the panel, the box moves to (200,100).
 				newPoint = dSkinPanel1.PointToClient(Control.MousePosition);
-				((Control)(DSkinPictureBox)sender).Location = new Point(newPoint.X - _clickPoint.X, newPoint.Y - _clickPoint.Y);
+				((DSkinPictureBox)sender).Location = new Point(newPoint.X - _clickPoint.X, newPoint.Y - _clickPoint.Y);
 				shortisok = false;
 				listisok = false;
 			}
@@ -1233,13 +1233,13 @@ namespace WindowsFormsApplication1
 			{
 				// Only negative positions are clamped: a box dropped at (-15,40) ends at (0,40);
 				// the right and bottom edges are not limited.
-				if (((Control)(DSkinPictureBox)sender).Location.X < 0)
+				if (((DSkinPictureBox)sender).Location.X < 0)
 				{
-					((Control)(DSkinPictureBox)sender).Left = 0;
+					((DSkinPictureBox)sender).Left = 0;
 				}
-				if (((Control)(DSkinPictureBox)sender).Location.Y < 0)
+				if (((DSkinPictureBox)sender).Location.Y < 0)
 				{
-					((Control)(DSkinPictureBox)sender).Top = 0;
+					((DSkinPictureBox)sender).Top = 0;
 				}
 				if (autocheck.Checked)
 				{

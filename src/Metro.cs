@@ -164,7 +164,7 @@ namespace WindowsFormsApplication1
                 {
                     // If the file cannot be opened as a bitmap, the catch shows a message and
                     // returns before any existing canvas item is closed.
-                    Form1.zhuform.bit = new Bitmap((((DSkin.DirectUI.DuiLabel)sender).Text));
+                    Form1.zhuform.bit = new Bitmap(((DSkin.DirectUI.DuiLabel)sender).Text);
                 }
                 catch
                 {MessageBox.Show(this, "Failed open image file", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);

@@ -936,14 +936,14 @@ namespace WindowsFormsApplication1
 				buf[1] = 84;
 		        if (Form1.zhuform.isshifang)
 		        {
-		            buf[2] = (byte)48;
+		            buf[2] = 48;
 		        }
-		        else buf[2] = (byte)115;
+		        else buf[2] = 115;
 		        if (Form1.zhuform.isshifangr)
 		        {
-		            buf[3] = (byte)48;
+		            buf[3] = 48;
 		        }
-		        else buf[3] = (byte)115;
+		        else buf[3] = 115;
 				serialPort1.Write(buf, 0, 11);
 				do
 				{
@@ -1038,14 +1038,14 @@ namespace WindowsFormsApplication1
 				buf[1] = 84;
 		        if (Form1.zhuform.isshifang)
 		        {
-		            buf[2] = (byte)48;
+		            buf[2] = 48;
 		        }
-		        else buf[2] = (byte)115;
+		        else buf[2] = 115;
 		        if (Form1.zhuform.isshifangr)
 		        {
-		            buf[3] = (byte)48;
+		            buf[3] = 48;
 		        }
-		        else buf[3] = (byte)115;
+		        else buf[3] = 115;
 				serialPort1.Write(buf, 0, 11);
 				do
 				{
@@ -1110,14 +1110,14 @@ namespace WindowsFormsApplication1
 				buf[1] = 84;
 		        if (Form1.zhuform.isshifang)
 		        {
-		            buf[2] = (byte)48;
+		            buf[2] = 48;
 		        }
-		        else buf[2] = (byte)115;
+		        else buf[2] = 115;
 		        if (Form1.zhuform.isshifangr)
 		        {
-		            buf[3] = (byte)48;
+		            buf[3] = 48;
 		        }
-		        else buf[3] = (byte)115;
+		        else buf[3] = 115;
 				serialPort1.Write(buf, 0, 11);
 				do
 				{
