@@ -195,12 +195,14 @@ namespace WindowsFormsApplication1
             {
                 foreach (string port in SerialPort.GetPortNames())
                 {
-                    serialPort1.BaudRate = 38400;
-                    // While a job runs, the port is neither reopened nor probed, because openck
-                    // closes serialPort1 first and would cut off the job's connection.
+                    // While a job runs, the port is neither reopened, set to the sweep's rate nor
+                    // probed, because openck closes serialPort1 first and would cut off the job's
+                    // connection. The rate is set after openck, since setting it on a port still
+                    // open on a lost device throws.
                     if (!isdking)
                     {
                         openck(port);
+                        serialPort1.BaudRate = 38400;
                     }
                     if (!isdking)
                     {
@@ -230,10 +232,10 @@ namespace WindowsFormsApplication1
                 Thread.Sleep(170);
                 foreach (string port in SerialPort.GetPortNames())
                 {
-                    serialPort1.BaudRate = 19200;
                     if (!isdking)
                     {
                         openck(port);
+                        serialPort1.BaudRate = 19200;
                     }
                     if (!isdking)
                     {

@@ -1168,10 +1168,14 @@ namespace WindowsFormsApplication1
                 for (int index = 0; index < portNames1.Length; ++index)
                 {
                     string port = portNames1[index];
-                    serialPort1.BaudRate = 38400;
-                    // While a job runs, the search neither reopens the port nor sends challenges.
+                    // While a job runs, the search neither reopens the port, sets its rate nor sends
+                    // challenges. The rate is set after openck, since setting it on a port still
+                    // open on a lost device throws.
                     if (!isdking)
+                    {
                         openck(port);
+                        serialPort1.BaudRate = 38400;
+                    }
                     if (!isdking)
                         ckcheckfs();
                     Thread.Sleep(30);
@@ -1198,9 +1202,11 @@ namespace WindowsFormsApplication1
                 for (int index = 0; index < portNames2.Length; ++index)
                 {
                     string port = portNames2[index];
-                    serialPort1.BaudRate = 19200;
                     if (!isdking)
+                    {
                         openck(port);
+                        serialPort1.BaudRate = 19200;
+                    }
                     if (!isdking)
                         ckcheckfs();
                     Thread.Sleep(30);

@@ -126,6 +126,12 @@ namespace WindowsFormsApplication1.Tests
 				ui.set(form, "ran", new System.Random());
 				ui.waitfor(() => ui.get<bool>(form, "ckisok"));
 			}
+			// After a replug the port is still open on the lost device; the probe finds the new one.
+			ui.replug();
+			again();
+			ui.waitfor(() => ui.get<bool>(form, "ckisok"));
+			engrave(black(2, 1), 0);
+			ui.waitfor(() => sent("G").Count > 0);
 		}
 
 		/// <summary>Starts a new probe once the last one has ended.</summary>

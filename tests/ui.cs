@@ -115,6 +115,12 @@ namespace WindowsFormsApplication1.Tests
 			tell(answered ? "probes on" : "probes off");
 		}
 
+		/// <summary>The stand-in gives up its port and links a new one under the same name.</summary>
+		public static void replug()
+		{
+			tell("replug");
+		}
+
 		private static void tell(string line)
 		{
 			engraver.StandardInput.WriteLine(line);

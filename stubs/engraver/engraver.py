@@ -15,9 +15,10 @@ It prints one line per frame it gets: the command letter, the 16-bit fields of b
 
 A line 'withhold N' on its standard input leaves the N-th point frame from then on unanswered, as a
 device that missed it would. A line 'probes off' leaves probe frames unanswered, as a port with
-no engraver behind it would, until 'probes on'.
+no engraver behind it would, until 'probes on'. A line 'replug' gives up the pseudo-terminal and
+links a new one under the same name, as an engraver unplugged and plugged back in would.
 """
-import argparse, os, signal, sys, threading, tty
+import argparse, os, select, signal, sys, threading, tty
 
 POINTS = {ord('g'), ord('q'), ord('k'), ord('X')}
 
@@ -27,16 +28,22 @@ def main():
     ap.add_argument('--port', default='/dev/ttyUSB0')
     args = ap.parse_args()
     signal.signal(signal.SIGTERM, lambda *a: sys.exit(0))
-    master, slave = os.openpty()
-    tty.setraw(slave)
-    if os.path.lexists(args.port):
-        os.remove(args.port)
-    os.symlink(os.ttyname(slave), args.port)
-    print('engraver stand-in on', args.port, '->', os.ttyname(slave), flush=True)
+
+    def link():
+        master, slave = os.openpty()
+        tty.setraw(slave)
+        if os.path.lexists(args.port):
+            os.remove(args.port)
+        os.symlink(os.ttyname(slave), args.port)
+        print('engraver stand-in on', args.port, '->', os.ttyname(slave), flush=True)
+        return master, slave
+
+    master, slave = link()
     buf = b''
     points = 0
     withhold = [0]
     probes = [True]
+    replug = [False]
 
     def control():
         for line in sys.stdin:
@@ -44,11 +51,21 @@ def main():
                 withhold[0] = points + int(line.split()[1])
             elif line.startswith('probes '):
                 probes[0] = line.split()[1] == 'on'
+            elif line.startswith('replug'):
+                replug[0] = True
 
     threading.Thread(target=control, daemon=True).start()
     try:
         while True:
+            if replug[0]:
+                replug[0] = False
+                os.close(master)
+                os.close(slave)
+                master, slave = link()
+                buf = b''
             try:
+                if not select.select([master], [], [], 0.1)[0]:
+                    continue
                 data = os.read(master, 4096)
             except OSError:
                 continue
