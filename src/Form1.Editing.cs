@@ -382,8 +382,8 @@ namespace WindowsFormsApplication1
                 {
                     nowtp.pbox.Borders.AllWidth = 1;
                 }
-                // Flips the shown image in place and toggles flix, so the flip state stays
-                // recorded alongside the pixels.
+                // Flips the shown image in place and toggles flix, which imgchuli applies again
+                // each time it rebuilds the image from bmap.
                 // Mono's libgdiplus leaves a flip without rotation undone, so the flip goes
                 // through a turn back and forth: 270 degrees, then 90 with the flip.
                 nowtp.pbox.Image.RotateFlip(RotateFlipType.Rotate270FlipNone);

@@ -756,10 +756,11 @@ namespace WindowsFormsApplication1
 
         /// <summary>
         /// Rebuilds the current picture nowtp from its unedited bmap: optional rotation first, then
-        /// levels and cropping through caijianq, then optional scaling. Does nothing when there is
-        /// no current picture or it has no bmap. Because every rebuild starts from bmap, repeated
-        /// edits do not pile up rounding or cropping loss. Afterwards it runs findpo when autocheck
-        /// is checked and clears shortisok and listisok.
+        /// levels and cropping through caijianq, then optional scaling, then the recorded mirrors
+        /// as the mirror buttons apply them. Does nothing when there is no current picture or it
+        /// has no bmap. Because every rebuild starts from bmap, repeated edits do not pile up
+        /// rounding or cropping loss. Afterwards it runs findpo when autocheck is checked and
+        /// clears shortisok and listisok.
         /// </summary>
         public void imgchuli()
         {
@@ -842,6 +843,16 @@ namespace WindowsFormsApplication1
                            // and there is nothing in between to dispose.
                            this.nowtp.pbox.Image = this.caijianq(this.nowtp.bmap, this.nowtp.blackvalue, this.nowtp.whitevalue, this.nowtp.liangdu, this.nowtp.duibidu);
                         }
+                    }
+                    if (this.nowtp.flix)
+                    {
+                        this.nowtp.pbox.Image.RotateFlip(RotateFlipType.Rotate270FlipNone);
+                        this.nowtp.pbox.Image.RotateFlip(RotateFlipType.Rotate90FlipX);
+                    }
+                    if (this.nowtp.fliy)
+                    {
+                        this.nowtp.pbox.Image.RotateFlip(RotateFlipType.Rotate270FlipNone);
+                        this.nowtp.pbox.Image.RotateFlip(RotateFlipType.Rotate90FlipY);
                     }
                     if (this.autocheck.Checked)
                     {
@@ -1050,8 +1061,8 @@ namespace WindowsFormsApplication1
                                     // in place. Its image is replaced by xiangpi's result, the box
                                     // is moved by the minx and miny values held after the call, the
                                     // old image is disposed, bmap becomes a copy of the result with
-                                    // the edits cleared, as a new picture's is, and the picture
-                                    // becomes current.
+                                    // the edits and mirrors cleared, as a new picture's are, and
+                                    // the picture becomes current.
                                     if (this.isxpbaoliu && this.listtp[j].pbox.Image != null)
                                     {
                                         this.bit = (Bitmap) this.listtp[j].pbox.Image;
@@ -1066,6 +1077,8 @@ namespace WindowsFormsApplication1
                                         this.listtp[j].whitevalue = 0;
                                         this.listtp[j].liangdu = 0;
                                         this.listtp[j].duibidu = 0;
+                                        this.listtp[j].flix = false;
+                                        this.listtp[j].fliy = false;
                                         this.nowtp = this.listtp[j];
                                     }
                                     else

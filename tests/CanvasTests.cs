@@ -179,6 +179,10 @@ namespace WindowsFormsApplication1.Tests
 			ui.call(form, "flipzy_Click", form, ui.left);
 			Assert.Equal(corner, ui.run(() => ((Bitmap)item.pbox.Image).GetPixel(3, 1)));
 			Assert.True(item.flix && item.fliy);
+			// A rebuild from bmap, here by the brightness slider, keeps the mirrors.
+			ui.run(() => control<DSkinScrollBar>("ldBar").Value = 10);
+			ui.call(form, "ldBar_MouseUp", form, ui.left);
+			Assert.True(ui.run(() => ((Bitmap)item.pbox.Image).GetPixel(3, 1).R > ((Bitmap)item.pbox.Image).GetPixel(0, 0).R));
 		}
 
 		[Fact]
